@@ -1,0 +1,32 @@
+#pragma warning disable CSE0003 // Use expression-bodied members
+#pragma warning disable RS0030 // Do not use banned APIs
+
+namespace Uno.Settings
+{
+	internal static class MetadataBuilder_603
+	{
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111")]
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+			=> Build(null);
+
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "`typeof(Exception)` emits IL2026 because of `Exception.TargetSite`, which is not used.")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "`typeof(Type)` emits IL2111 because of `Type.TypeInitializer`, which is not used.")]
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			// No activator is registered here, so metadata built for SurfaceImageSource lists
+			// members but cannot create an instance.
+			var metadata = parent ?? new global::Uno.UI.DataBinding.BindableType(
+				6, // Owner type count
+				typeof(global::Microsoft.UI.Xaml.Media.Imaging.SurfaceImageSource)
+			);
+
+			// Every member comes from MetadataBuilder_489; this type adds none of its own.
+			MetadataBuilder_489.Build(metadata);
+			return metadata;
+		}
+	}
+}
+
+#pragma warning restore CSE0003 // Use expression-bodied members
+#pragma warning restore RS0030 // Do not use banned APIs

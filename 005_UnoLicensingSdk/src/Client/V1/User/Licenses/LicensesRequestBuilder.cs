@@ -1,0 +1,80 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using System;
+namespace Uno.Licensing.Sdk.Client.V1.User.Licenses {
+    /// <summary>
+    /// Builds and executes requests for operations under \v1\user\licenses
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public partial class LicensesRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Instantiates a new <see cref="global::Uno.Licensing.Sdk.Client.V1.User.Licenses.LicensesRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public LicensesRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/user/licenses", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Uno.Licensing.Sdk.Client.V1.User.Licenses.LicensesRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public LicensesRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/user/licenses", rawUrl)
+        {
+        }
+        /// <returns>A Task of GetLicensesResponse</returns>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        public async Task<global::Uno.Licensing.Sdk.Client.Models.GetLicensesResponse?> GetAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+            // The caller's configuration callback is applied while this request is built, before
+            // it is sent.
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
+            // No error mapping is given here, so failing statuses are not deserialized into a
+            // typed model by this builder. ConfigureAwait(false) avoids resuming on the caller's
+            // context.
+            var response = await RequestAdapter.SendAsync<global::Uno.Licensing.Sdk.Client.Models.GetLicensesResponse>(requestInfo, global::Uno.Licensing.Sdk.Client.Models.GetLicensesResponse.CreateFromDiscriminatorValue, default, cancellationToken).ConfigureAwait(false);
+            // This may be null when the response carries no body, so callers must handle a missing
+            // licenses result.
+            return response;
+        }
+        /// <summary>
+        /// Configuration for the request such as headers, query parameters, and middleware options.
+        /// </summary>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        public RequestInformation ToGetRequestInformation(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default)
+        {
+            // The template has no query part, so query parameters set through the configuration do
+            // not reach the URL.
+            var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
+            // Configuration is applied first, so a caller-set Accept header takes precedence over
+            // the default added next.
+            requestInfo.Configure(requestConfiguration);
+            // TryAdd leaves any Accept value already present unchanged and adds JSON only when
+            // none was set.
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            return requestInfo;
+        }
+        /// <returns>A <see cref="global::Uno.Licensing.Sdk.Client.V1.User.Licenses.LicensesRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Uno.Licensing.Sdk.Client.V1.User.Licenses.LicensesRequestBuilder WithUrl(string rawUrl)
+        {
+            // The raw URL bypasses the template and path parameters. It must be absolute and
+            // already contain any query string the call needs.
+            return new global::Uno.Licensing.Sdk.Client.V1.User.Licenses.LicensesRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Configuration for the request such as headers, query parameters, and middleware options.
+        /// </summary>
+        [Obsolete("This class is deprecated. Please use the generic RequestConfiguration class generated by the generator.")]
+        [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public partial class LicensesRequestBuilderGetRequestConfiguration : RequestConfiguration<DefaultQueryParameters>
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace PririDor
+{
+	partial class Card
+	{
+
+	}
+}

@@ -1,0 +1,11 @@
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Shapes;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Media.Animation;
+using Uno.Extensions.Specialized;
+using Uno.Diagnostics.Eventing;
+using Uno.UI.DataBinding;
+using Windows.UI.Xaml.Input;
+using Grid = Windows.UI.Xaml.Controls.Grid;

@@ -1,0 +1,51 @@
+namespace Uno.UI.FluentTheme.__Resources
+{
+	using Uno.UI;
+	using Windows.Foundation;
+	using Windows.UI.Core;
+	using Windows.UI.Xaml;
+	using Windows.UI.Xaml.Controls;
+	using Windows.UI.Xaml.Controls.Primitives;
+	using Windows.UI.Xaml.Data;
+	using Windows.UI.Xaml.Documents;
+	using Windows.UI.Xaml.Input;
+	using Windows.UI.Xaml.Media;
+	using Windows.UI.Xaml.Media.Animation;
+	using Windows.UI.Xaml.Shapes;
+	using DataBinding = Windows.UI.Xaml.Data.Binding;
+	internal class _themeresources_36a96053e6def867b80990b62300b8f2_themeresourcesRDSC81
+	{
+
+		public global::Android.Views.View Build()
+		{
+            var nameScope = new global::Windows.UI.Xaml.NameScope();
+			global::Android.Views.View __rootInstance = null;
+
+			var __rootInstance_____Source_device_RatingControl_xaml_137_5 = new global::Windows.UI.Xaml.Controls.TextBlock()
+			{
+				IsParsing = true
+			};
+
+			__rootInstance_____Source_device_RatingControl_xaml_137_5.SetValue(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new global::Windows.UI.Xaml.Thickness(-8.0,-8.0,0.0,0.0));
+			__rootInstance_____Source_device_RatingControl_xaml_137_5.SetValue(global::Windows.UI.Xaml.Controls.TextBlock.FontSizeProperty, 32.0);
+			__rootInstance_____Source_device_RatingControl_xaml_137_5.SetValue(global::Windows.UI.Xaml.Controls.TextBlock.TextProperty, "\uE734");
+			__rootInstance_____Source_device_RatingControl_xaml_137_5.SetValue(global::Windows.UI.Xaml.Controls.TextBlock.FontFamilyProperty, new global::Windows.UI.Xaml.Media.FontFamily("Segoe MDL2 Assets"));
+
+			__rootInstance = themeresources_36a96053e6def867b80990b62300b8f2XamlApplyExtensions.themeresources_36a96053e6def867b80990b62300b8f2_XamlApply(__rootInstance_____Source_device_RatingControl_xaml_137_5, element =>
+			{
+				ResourceResolver.ApplyResource(element, global::Windows.UI.Xaml.Controls.TextBlock.ForegroundProperty, "RatingControlUnselectedForeground", true, GlobalStaticResources.__ParseContext_);
+				global::Windows.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(element, global::Windows.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+
+				element.CreationComplete();
+				return;
+			}); 
+
+			var dependencyObject = __rootInstance as global::Windows.UI.Xaml.DependencyObject;
+			if (dependencyObject != null)
+			{
+				Windows.UI.Xaml.NameScope.SetNameScope(dependencyObject, nameScope);
+			}
+			return __rootInstance;
+		}
+	}
+}
