@@ -4,7 +4,6 @@ using Android.Views;
 using Android.Content;
 using Android.Graphics;
 using Android.Widget;
-using Java.Interop;
 using Java.Lang;
 
 

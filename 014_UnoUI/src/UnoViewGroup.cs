@@ -1,16 +1,12 @@
 using System;
-using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
 using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Java.Lang;
-using Java.Util;
 using Math = System.Math;
 
 namespace Uno.UI
