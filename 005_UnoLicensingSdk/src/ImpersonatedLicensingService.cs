@@ -89,9 +89,9 @@ internal sealed partial class ImpersonatedLicensingService : IImpersonatedLicens
             var client = _apiClient;
             return new CreditReservation(
                 _log,
-                consume: (resId, delta, refId, cct) => client.ConsumeImpersonatedAsync(resId, delta, refId, cct),
-                settle: (resId, total, refId, sct) => client.SettleImpersonatedAsync(resId, total, refId, sct),
-                cancel: (resId, refId, sct) => client.CancelReservationImpersonatedAsync(resId, refId, sct),
+                consumeCall: (resId, delta, refId, cct) => client.ConsumeImpersonatedAsync(resId, delta, refId, cct),
+                settleCall: (resId, total, refId, sct) => client.SettleImpersonatedAsync(resId, total, refId, sct),
+                cancelCall: (resId, refId, sct) => client.CancelReservationImpersonatedAsync(resId, refId, sct),
                 reservationId: response.ReservationId
                     ?? throw new InvalidOperationException("Server did not return a ReservationId."),
                 referenceId: referenceId,

@@ -67,7 +67,7 @@ internal sealed partial class LicensesStore : ILicensesStore, IDisposable
 		_jwtService = jwtService;
 		_config = config;
 		// Re-plan the auto-sync when the options change.
-		_configSubscription = config.OnChange(_ => _ = RePlanAutoSync(now: true));
+		_configSubscription = config.OnChange(opts => _ = RePlanAutoSync(now: true));
 
 		_autoSync = StartAutoSync();
 

@@ -14,13 +14,13 @@ using Microsoft.Extensions.Options;
 using Microsoft.IdentityModel.JsonWebTokens;
 using Microsoft.Kiota.Abstractions;
 using Uno.Licensing.Sdk.Client;
-using Uno.Licensing.Sdk.Client.CacheControl;
+using static Uno.Licensing.Sdk.Client.CacheControl;
 using Uno.Licensing.Sdk.Core;
 using Uno.Licensing.Sdk.Persistence;
 using Uno.Licensing.Time;
 using Uno.Licensing.Tokens;
 using Uno.Utils.DependencyInjection;
-using UserStore;
+using static Uno.Licensing.Sdk.UserStore;
 
 namespace Uno.Licensing.Sdk;
 
@@ -75,8 +75,8 @@ public static class UnoLicensingSdkServiceCollectionExtensions
         // client stay paired.
         var apiHttpClientBuilder = services
             .AddHttpClient("licensing.api")
-            .RedactLoggedHeaders(["Authorization"])
-            .AddStandardResilienceHandler();
+            .RedactLoggedHeaders(["Authorization"]);
+        apiHttpClientBuilder.AddStandardResilienceHandler();
 
         // Handlers run in the order added, so HttpHandler sees each request before CachingHandler
         // does.
@@ -91,7 +91,7 @@ public static class UnoLicensingSdkServiceCollectionExtensions
                 var payloadAccessor = svc.GetRequiredService<ZennoVanApiKeyPayloadAccessor>();
                 return payloadAccessor.HasPayload && payloadAccessor.User is { } user
                     ? new InMemoryUserStore(user, svc.GetRequiredService<IAuthenticatedUserPublisher>())
-                    : svc.Create<UserStore.UserStore>();
+                    : svc.Create<UserStore>();
             });
 
         services.AddSingleton<ILicensesStore, LicensesStore>();

@@ -9,12 +9,22 @@ namespace Uno.Licensing.Sdk;
 
 public record Offer(string Title, string Description, ImmutableArray<OfferAction> Actions, string Note)
 {
+	internal Offer(OfferData? data)
+		: this(data?.Title!, data?.Description!, data?.Actions?.ToImmutableArray() ?? ImmutableArray<OfferAction>.Empty, data?.Note!)
+	{
+	}
+
 	public OfferAction? Primary => Actions.Length > 0 ? Actions[0] : null;
 	public OfferAction? Secondary => Actions.Length > 1 ? Actions[1] : null;
 }
 
 public record Subscription(string Name, string Description, DateTimeOffset? EndDate, bool IsTrial)
 {
+	internal Subscription(SubscriptionData? data, bool isTrial)
+		: this(data?.Name!, data?.Description!, data?.EndDate, isTrial)
+	{
+	}
+
 	public static Subscription Empty { get; } = new Subscription("Uno Platform", string.Empty, default, false);
 }
 

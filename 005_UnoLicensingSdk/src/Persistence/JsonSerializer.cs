@@ -19,7 +19,7 @@ internal sealed class JsonSerializer<T> : ISerializer<T>
 	}
 
 	/// <inheritdoc />
-	public async ValueTask<(bool Success, T? Value)> ReadAsync(Stream stream, CancellationToken ct)
+	public async ValueTask<(bool IsValid, T? value)> ReadAsync(Stream stream, CancellationToken ct)
 	{
 		// Always reports success; malformed JSON throws JsonException instead of returning false,
 		// and a JSON null yields (true, default).

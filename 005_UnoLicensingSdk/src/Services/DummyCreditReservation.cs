@@ -1,5 +1,4 @@
 using Microsoft.Extensions.Logging;
-using Uno.Licensing.Sdk.Contracts;
 
 namespace Uno.Licensing.Sdk.Services;
 

@@ -23,7 +23,6 @@ internal static partial class BrowserCryptoInterop
 	/// <param name="signatureBase64">Base64-encoded signature to verify.</param>
 	/// <returns>A task that returns the verification result.</returns>
 	[JSImport("globalThis.BrowserCrypto.verifyRs256Signature")]
-	[DebuggerNonUserCode]
 	public static partial Task<bool> VerifyRs256SignatureAsync(
 		string pemKey,
 		string signedDataBase64,
@@ -37,7 +36,6 @@ internal static partial class BrowserCryptoInterop
 	/// <param name="signatureBase64">Base64-encoded signature to verify.</param>
 	/// <returns>A task that returns the verification result.</returns>
 	[JSImport("globalThis.BrowserCrypto.verifyRs256SignatureWithJwk")]
-	[DebuggerNonUserCode]
 	public static partial Task<bool> VerifyRs256SignatureWithJwkAsync(
 		string jwkJson,
 		string signedDataBase64,

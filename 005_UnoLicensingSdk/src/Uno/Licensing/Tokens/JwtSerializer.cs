@@ -15,7 +15,7 @@ internal class JwtSerializer : ISerializer<JsonWebToken>
 		_service = service;
 	}
 
-	public async ValueTask<(bool success, JsonWebToken? value)> ReadAsync(Stream stream, CancellationToken ct)
+	public async ValueTask<(bool IsValid, JsonWebToken? value)> ReadAsync(Stream stream, CancellationToken ct)
 	{
 		using var reader = new StreamReader(stream);
 		// An empty stream is treated as "nothing stored" and yields (false, null) without asking

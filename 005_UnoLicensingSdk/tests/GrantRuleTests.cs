@@ -1,0 +1,46 @@
+using System.Collections.Immutable;
+using Uno.Licensing.Models;
+using Xunit;
+
+namespace Uno.Licensing.Sdk.Tests;
+
+/// <summary>
+/// The rules that grant a feature once a licence has passed the signature check: by feature id and by ValidTo.
+/// </summary>
+public sealed class GrantRuleTests
+{
+	private static readonly DateTimeOffset Now = new(2026, 12, 13, 15, 0, 0, TimeSpan.Zero);
+
+	[Fact]
+	public void License_IsValidThroughTheWholeDayOfValidTo()
+	{
+		Assert.True(new License("STUDIO", false, null).IsValid(Now));
+		Assert.True(new License("STUDIO", false, Now.Date.AddHours(1)).IsValid(Now));
+		Assert.False(new License("STUDIO", false, Now.Date.AddMinutes(-1)).IsValid(Now));
+		// Dates are compared in UTC: 23:30 at UTC-2 is already the next UTC day.
+		Assert.True(new License("STUDIO", false, new DateTimeOffset(2026, 12, 12, 23, 30, 0, TimeSpan.FromHours(-2))).IsValid(Now));
+
+		var fromToken = new License(new LicenseData("studio", isTrial: true, Now));
+		Assert.Equal(new License("STUDIO", true, Now), fromToken);
+		Assert.Throws<ArgumentNullException>(() => new LicenseData(null!, false));
+	}
+
+	[Fact]
+	public void GrantedFeatures_AndNextExpiry_CountOnlyValidLicences()
+	{
+		ImmutableArray<License> licenses =
+		[
+			new("STUDIO", false, Now.AddDays(3)),
+			new("studio", false, Now.AddDays(10)),
+			new("HOTDESIGN", true, Now.AddDays(-1)),
+			new("FOREVER", false, null),
+		];
+
+		Assert.Equal(["FOREVER", "STUDIO"], LicensesStore.GetGrantedFeatures(licenses, Now).Order(StringComparer.Ordinal));
+		Assert.Contains("Studio", (ISet<string>)LicensesStore.GetGrantedFeatures(licenses, Now));
+
+		// The next auto-sync wakes at the UTC midnight after the earliest ValidTo that is still valid.
+		Assert.Equal(new DateTimeOffset(Now.Date.AddDays(4), TimeSpan.Zero), LicensesStore.GetNextExpiry(licenses, Now));
+		Assert.Null(LicensesStore.GetNextExpiry([new("HOTDESIGN", true, Now.AddDays(-1)), new("FOREVER", false, null)], Now));
+	}
+}
