@@ -1,8 +1,3 @@
-using Windows.ApplicationModel.DataTransfer;
-using Windows.ApplicationModel.Resources;
-using Windows.Networking;
-using Windows.Storage.Pickers;
-using Windows.ApplicationModel.Contacts;
 using Uno.Extensions;
 using Uno.Logging;
 using System;
@@ -17,6 +12,31 @@ namespace Uno.Settings;
 
 public class Program
 {
+	[STAThread]
+	public static int Main(string[] args)
+	{
+		// A headless command runs before anything of the window, so it needs no display.
+		if (Cli.CliCommand.IsCliInvocation(args))
+		{
+			return Cli.HeadlessAuth.Run(args);
+		}
+
+		if (!EnsureLinuxDisplay())
+		{
+			return Cli.ExitCodes.Error;
+		}
+
+		using var singleWindowManager = new SingleWindowManager("Uno.Settings");
+		if (!singleWindowManager.AcquireInstance())
+		{
+			// The first instance was asked to show its window.
+			return Cli.ExitCodes.Success;
+		}
+
+		// The window starts here.
+		return Cli.ExitCodes.Success;
+	}
+
 	/// <summary>
 	/// Returns false only on Linux when DISPLAY is unset or empty; every other OS, and Linux with
 	/// any non-empty DISPLAY value, passes. The variable's value itself is never checked.

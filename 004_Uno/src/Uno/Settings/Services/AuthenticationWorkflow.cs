@@ -89,11 +89,11 @@ public sealed class AuthenticationWorkflow : IDisposable
 			// Tokens are stored before the license sync so the sync runs as the signed-in user.
 			await _userStore.SetAsync(
 				new UserTokens(
-					RefreshToken: result.RefreshToken,
-					IdToken: result.IdentityToken,
-					AccessToken: new(
+					Refresh: result.RefreshToken,
+					Identity: result.IdentityToken,
+					Access: new(
 						Value: result.AccessToken,
-						Expiration: result.AccessTokenExpiration)),
+						ExpirationDate: result.AccessTokenExpiration)),
 				ct);
 
 			// Immediate (non background) sync of the licenses from service
