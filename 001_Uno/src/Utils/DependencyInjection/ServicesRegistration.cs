@@ -10,6 +10,8 @@ using Uno.Licensing.Sdk;
 using Uno.DevTools.Telemetry;
 using Microsoft.Extensions.Logging;
 
+[assembly: Uno.Utils.DependencyInjection.ServiceCollectionExtension(typeof(Uno.Utils.DependencyInjection.ServicesRegistration))]
+
 namespace Uno.Utils.DependencyInjection;
 
 /// <summary>
@@ -35,12 +37,12 @@ internal sealed class ServicesRegistration
 		var configuration = new ConfigurationBuilder()
 			.AddContentJsonFile(
 				assembly,
-				path: "Config/sdk.json",
+				relativePath: "Config/sdk.json",
 				environment,
 				override_)
 			.AddContentJsonFile(
 				assembly,
-				path: "Config/auth.json",
+				relativePath: "Config/auth.json",
 				environment,
 				override_
 			).Build();
@@ -62,8 +64,8 @@ internal sealed class ServicesRegistration
 			)
 			.AddHostedService<IdeCommandHandler>()
 			.AddUnoLicensingService(
-				section: configuration.GetSection("AuthServer"),
-				section2: configuration.GetSection("LicensingSdkOptions")
+				authOptionsSection: configuration.GetSection("AuthServer"),
+				sdkOptionsConfig: configuration.GetSection("LicensingSdkOptions")
 			);
 	}
 }

@@ -86,9 +86,9 @@ internal sealed partial class DevServerLicensingService : BackgroundService
 	{
 		try
 		{
-			// `refresh: true` guarantees that `GetId()` returns a stable, authenticated user id
+			// `localOnly: false` guarantees that `GetId()` returns a stable, authenticated user id
 			// even when the access token is not yet expired/valid (EF / PAT sessions).
-			await _user.GetUserInfoAsync(refresh: true, ct);
+			await _user.GetUserInfoAsync(localOnly: false, ct);
 		}
 		catch (OperationCanceledException) when (ct.IsCancellationRequested)
 		{

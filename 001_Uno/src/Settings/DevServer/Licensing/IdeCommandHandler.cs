@@ -67,7 +67,7 @@ internal sealed partial class IdeCommandHandler(
                 // The start is fire-and-forget, so the IDE event handler never blocks, but a
                 // failure inside the started task is not caught here.
                 _ = manager
-                    .StartAsync(processId: c.processId)
+                    .StartAsync(parentProcessId: c.processId, feature: string.Empty, CancellationToken.None)
                     .AsTask();
             }
         }
