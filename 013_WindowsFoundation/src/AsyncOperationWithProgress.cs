@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Uno;
 using Uno.Foundation;
-using Uno.Foundation.Extensibility;
 
 namespace Windows.Foundation
 {

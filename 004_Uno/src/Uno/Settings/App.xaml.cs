@@ -46,6 +46,12 @@ public partial class App : Application
     public App(SingleWindowManager singleWindowManager = null)
     {
         _singleWindowManager = singleWindowManager;
+        if (_singleWindowManager is not null)
+        {
+            // A second start asks for the window; the request arrives on a thread-pool thread.
+            _singleWindowManager.ShowWindowRequested += () => Host?.Services.GetRequiredService<IDispatcher>().TryEnqueue(() => MainWindow?.Activate());
+        }
+
         InitializeComponent();
     }
 
@@ -158,7 +164,7 @@ public partial class App : Application
                         .AddSingleton<ITelemetry>(_ => new Telemetry(TelemetryInstrumentationKey, "uno/licensing", GetType().Assembly, null, false, null, null, null))
                         .AddHttpClient();
                 })
-                .UseNavigation(RegisterRoutes));
+                .UseNavigation(ReactiveViewModelMappings.ViewModelMappings, RegisterRoutes));
 
         MainWindow = builder.Window;
 

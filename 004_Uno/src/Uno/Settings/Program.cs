@@ -33,7 +33,8 @@ public class Program
 			return Cli.ExitCodes.Success;
 		}
 
-		// The window starts here.
+		// The window runs until the application exits.
+		Microsoft.UI.Xaml.Application.Start(_ => new App(singleWindowManager));
 		return Cli.ExitCodes.Success;
 	}
 

@@ -9,8 +9,6 @@ using Uno.Extensions.Reactive.Bindings;
 using Uno.Extensions.Reactive.Bindings.Collections;
 using Uno.Extensions.Reactive.Config;
 using Uno.Extensions.Reactive.Operators;
-using Uno.Extensions.Reactive.Badge;
-using Uno.Extensions.Reactive.Utils;
 
 #pragma warning disable
 
@@ -22,7 +20,7 @@ namespace Uno.Licensing.Sdk;
 	{
 		public BindableLicense(global::Uno.Extensions.Reactive.Bindings.BindablePropertyInfo<global::Uno.Licensing.Sdk.License> property) : 
 			base(property, true) =>
-			(
+			_ = (
 				_featureId = new Bindable<global::System.String>(
 				Property<global::System.String>(
 					nameof(FeatureId), 

@@ -1,4 +1,3 @@
-using Windows.ApplicationModel;
 using Windows.Storage;
 
 namespace Uno.Settings.Models;

@@ -12,7 +12,6 @@ using Microsoft.Extensions.Logging;
 
 namespace Uno.Settings.Presentation
 {
-    [global::System.CodeDom.Compiler.GeneratedCode("ViewModelGenTool_2", "2")]
     [global::Uno.Extensions.Reactive.Bindings.BindableAttribute(typeof(global::Uno.Settings.Presentation.MainModel))]
     [global::Uno.Extensions.Reactive.ReactiveBindableAttribute(false)]
     public partial class BindableMainModel : global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase

@@ -12,20 +12,16 @@
 using System;
 using System.Collections.Immutable;
 using System.ComponentModel;
-using System.Reactive;
 using Microsoft.UI.Xaml;
 using System.Runtime.CompilerServices;
 using Uno.Extensions;
 using Uno.Extensions.Reactive;
 using Uno.Extensions.Reactive.Bindings;
-using Uno.WinUI.Graphics2DSK;
-using Windows.ApplicationModel.DataTransfer;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls;
 using static Microsoft.UI.Xaml.Controls.Grid;
 using Microsoft.UI.Text;
 using Microsoft.UI;
-using Uno.Extensions.Storage;
 using System.Net.Http.Json;
 using Windows.System;
 using Microsoft.Extensions.Options;
@@ -36,7 +32,6 @@ namespace Uno.Settings.Presentation;
 
 #pragma warning disable
 
-[global::System.CodeDom.Compiler.GeneratedCode("ViewModelGenTool_2", "2")]
 [global::Uno.Extensions.Reactive.Bindings.Bindable(typeof(global::Uno.Settings.Presentation.MainModel))]
 [global::Uno.Extensions.Reactive.ReactiveBindable(isEnabled: false)]
 public partial class BindableMainModel : BindableViewModelBase

@@ -1,5 +1,4 @@
 using Uno.Settings.Presentation;
-using Windows.ApplicationModel;
 using Windows.Graphics.Display;
 using Microsoft.UI.Text;
 using Microsoft.UI.Xaml;
@@ -13,10 +12,12 @@ namespace Uno.Settings.Presentation;
 
 public sealed partial class MainPage : Page
 {
+#if false // The constructor is built from MainPage.xaml.cs; this copy stays out of the build.
 	public MainPage()
 	{
 		InitializeComponent();
 	}
+#endif
 
 	/// <summary>
 	/// Each realized item calls CreateOfferItem, so every card gets its own element tree.

@@ -83,7 +83,7 @@ public class UserService : IUserService
 	/// <summary>
 	/// Any returned user info counts as signed in, whatever it contains.
 	/// </summary>
-	public async ValueTask<bool> IsAuthenticated(CancellationToken ct) => await _userStore.GetUserInfoAsync(withLicenses: true, ct) is { };
+	public async ValueTask<bool> IsAuthenticated(CancellationToken ct) => await _userStore.GetUserInfoAsync(localOnly: true, ct) is { };
 
 	public async ValueTask<bool> Authenticate(CancellationToken ct)
 	{
@@ -155,8 +155,8 @@ public class UserService : IUserService
 
 		private IAsyncEnumerable<Message<UserInfo>> GetUser(CancellationToken ct)
 			=> FromUser<UserInfo>(
-				async () => Option.SomeOrNone(await _userStore.GetUserInfoAsync(withLicenses: true, ct)),
-				async () => Option.SomeOrNone(await _userStore.GetUserInfoAsync(withLicenses: false, ct)),
+				async () => Option.SomeOrNone(await _userStore.GetUserInfoAsync(localOnly: true, ct)),
+				async () => Option.SomeOrNone(await _userStore.GetUserInfoAsync(localOnly: false, ct)),
 				ct);
 
 		private IFeed<IImmutableList<License>> _licenses
