@@ -59,6 +59,8 @@ public class WindowTests(StandIns standIns)
 			RedirectStandardError = true,
 		};
 		app.Environment["DISPLAY"] = ":0";
+		// Its own temp folder, so that no other running instance holds the single-instance lock.
+		app.Environment["TMPDIR"] = Directory.CreateTempSubdirectory().FullName;
 		using var process = Process.Start(app)!;
 
 		using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(30));
