@@ -282,7 +282,7 @@ namespace Uno
             AblageWert = (int)Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
             // The file name pads the value to three digits. Value 7 loads karten\karte007.bmp and
             // value 105 loads karte105.bmp, both under the application directory.
-            this.PictureBox1.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "\\karten\\karte" + Strings.Format((object)AblageWert, "00#") + ".bmp");
+            this.PictureBox1.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "/karten/karte" + Strings.Format((object)AblageWert, "00#") + ".bmp");
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace Uno
                 do
                 {
                     rnd = Allgemein.Zufallszahl(1L, Strings.Len(Stock));
-                    Wert = (int)Strings.Asc(Strings.Mid(Stock, rnd, 1));
+                    Wert = (int)Strings.Asc(Strings.Mid(Stock, rnd, 1)) - 34;
                 }
                 while (!(Wert < 105));
                 Ablage = Strings.Mid(Stock, rnd, 1);
@@ -1126,7 +1126,7 @@ namespace Uno
             if (Strings.Len(Spielerdaten[Reihe].Hand) == 1 & !LetzteKarte)
             {
                 {
-                    if (Reihe < Spieler)
+                    if (Reihe <= Spieler)
                         Interaction.MsgBox("Sie haben vergessen »Uno« zu sagen. Sie müssen 2 Strafkarten aufnehmen.", MsgBoxStyle.OkOnly);
                     KartenZiehen(Reihe, 2);
                 }
@@ -1137,7 +1137,7 @@ namespace Uno
             if (!(Strings.Len(Spielerdaten[Reihe].Hand) == 1) & LetzteKarte)
             {
                 {
-                    if (Reihe < Spieler)
+                    if (Reihe <= Spieler)
                         Interaction.MsgBox("Da Sie zu unrecht »Uno« gesagt haben, müssen Sie 2 Strafkarten aufnehmen.", MsgBoxStyle.OkOnly);
                     KartenZiehen(Reihe, 2);
                 }

@@ -306,7 +306,7 @@ namespace Uno
                         {
                             // The image file is named from z padded to three digits: z = 31 loads
                             // karte031.bmp, z = 108 loads karte108.bmp.
-                            My.MyProject.Forms.GezogenDialog.PictureBox1.Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + @"\karten\karte" + Strings.Format(z, "00#") + ".bmp");
+                            My.MyProject.Forms.GezogenDialog.PictureBox1.Image = System.Drawing.Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "/karten/karte" + Strings.Format(z, "00#") + ".bmp");
                             My.MyProject.Forms.GezogenDialog.ShowDialog();
                             // OK plays the drawn card. Yes plays it too, but also shows
                             // PictureBox4, starts Timer1 and sets LetzteKarte. Any other result

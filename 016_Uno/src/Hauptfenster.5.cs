@@ -23,7 +23,7 @@ namespace Uno
             // ImSpiel must be false before Close() at the end. Otherwise the Closing handler would
             // save the finished game again or refuse to close.
             ImSpiel = false;
-            Ini.Pfad = My.MyProject.Application.Info.DirectoryPath + @"\Data\SaveGame.ini";
+            Ini.Pfad = My.MyProject.Application.Info.DirectoryPath + @"\data\SaveGame.ini";
             // A finished game deletes its save slot, so it can no longer be loaded.
             if (SpielstandNummer != 0)
                 Ini.SektionLöschen("Spiel" + Conversions.ToString(SpielstandNummer));

@@ -7,20 +7,8 @@ namespace Uno
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
 
-    [Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Hauptfenster : Form
     {
-        private int Reihe;
-        private tSpielerDaten[] Spielerdaten;
-        private int Modus;
-        private int Spieler;
-        private int Gegner;
-        private PictureBox[] Handkarten;
-        private int Runde;
-        private int Partner;
-        private int Satz;
-        private int MaxPunkte;
-
         internal virtual GroupBox GroupBox2 { get; set; }
 
         internal virtual ProgressBar ProgressBar1 { get; set; }
@@ -157,6 +145,12 @@ namespace Uno
                 case 2:
                     {
                         Maxdivisor = 500;
+                        if (Partner == 2)
+                            paarung = "1122";
+                        else if (Partner == 3)
+                            paarung = "1212";
+                        else if (Partner == 4)
+                            paarung = "1221";
                         break;
                     }
                 case 3:
@@ -650,11 +644,11 @@ namespace Uno
                     if (!(Reihe > Spieler))
                     {
                         absolut = checked((int)Strings.Asc(Conversions.ToChar(Strings.Mid(Spielerdaten[Reihe].Hand, Nr, 1))) - 34);
-                        Handkarten[checked((Nr - 1) % 9 + 1)].Image = Image.FromFile(Uno.My.MyProject.Application.Info.DirectoryPath + @"\karten\karte" + Strings.Format(absolut, "00#") + ".bmp");
+                        Handkarten[checked((Nr - 1) % 9 + 1)].Image = Image.FromFile(Uno.My.MyProject.Application.Info.DirectoryPath + "/karten/karte" + Strings.Format(absolut, "00#") + ".bmp");
                     }
                     else
                     {
-                        Handkarten[checked((Nr - 1) % 9 + 1)].Image = Image.FromFile(Uno.My.MyProject.Application.Info.DirectoryPath + @"\karten\karte000.bmp");
+                        Handkarten[checked((Nr - 1) % 9 + 1)].Image = Image.FromFile(Uno.My.MyProject.Application.Info.DirectoryPath + "/karten/karte000.bmp");
                     }
 
                     Handkarten[checked((Nr - 1) % 9 + 1)].Visible = true;

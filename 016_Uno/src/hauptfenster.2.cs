@@ -477,10 +477,10 @@ namespace Uno
                 }
 
                 if (SpielRichtung)
-                    PictureBox3.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\symbole" + "\\imuhr.png");
+                    PictureBox3.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "/symbole" + "/imuhr.png");
                 else
                 {
-                    PictureBox3.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "\\symbole" + "\\gguhr.png");
+                    PictureBox3.Image = Image.FromFile(MyProject.Application.Info.DirectoryPath + "/symbole" + "/gguhr.png");
                 }
 
                 switch (Modus)
