@@ -161,7 +161,7 @@ public partial class App : Application
                         .AddSingleton<AuthenticationWorkflow>()
                         .AddSingleton<IUserService, UserService>()
                         .AddSingleton<ParentProcessObserver>()
-                        .AddSingleton<ITelemetry>(_ => new Telemetry(TelemetryInstrumentationKey, "uno/licensing", GetType().Assembly, null, false, null, null, null))
+                        .AddSingleton<ITelemetry>(_ => new global::Uno.DevTools.Telemetry.Telemetry(TelemetryInstrumentationKey, "uno/licensing", GetType().Assembly, null, false, null, null, null))
                         .AddHttpClient();
                 })
                 .UseNavigation(ReactiveViewModelMappings.ViewModelMappings, RegisterRoutes));

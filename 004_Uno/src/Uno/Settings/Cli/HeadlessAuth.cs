@@ -216,7 +216,7 @@ internal static class HeadlessAuth
                 null))
             .AddSingleton<IBrowser>(sp => sp.GetRequiredService<SystemBrowser>())
             .AddSingleton<AuthenticationWorkflow>()
-            .AddSingleton<ITelemetry>(_ => new Telemetry(
+            .AddSingleton<ITelemetry>(_ => new global::Uno.DevTools.Telemetry.Telemetry(
                 "<telemetry-instrumentation-key>",
                 "uno/licensing",
                 typeof(HeadlessAuth).Assembly,
