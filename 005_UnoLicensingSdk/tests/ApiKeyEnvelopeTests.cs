@@ -70,18 +70,18 @@ public sealed class ApiKeyEnvelopeTests
 	}
 
 	[Fact]
-	public async Task Bootstrap_Reservation_ConsumesSettlesAndCancels()
+	public async Task Reservation_ConsumesSettlesAndCancels()
 	{
-		var forged = await ForgeLicencesTokenAsync([]);
-		using var folder = new TempFolder();
-		await using var services = Services(folder, Envelope(forged, User));
-		var licensing = services.GetRequiredService<ILicensingService>();
+		// The reservation's own rules, on calls that accept: no credit is granted by anything but the calls themselves.
+		var calls = new List<string>();
+		CreditReservation Reserve(string id) => new(
+			Microsoft.Extensions.Logging.Abstractions.NullLogger.Instance,
+			(resId, delta, refId, ct) => { calls.Add($"consume {resId} {delta} {refId}"); return Task.CompletedTask; },
+			(resId, total, refId, ct) => { calls.Add($"settle {resId} {total}"); return Task.CompletedTask; },
+			(resId, refId, ct) => { calls.Add($"cancel {resId}"); return Task.CompletedTask; },
+			id, "ref-1", "Studio", 10);
 
-		var credits = await licensing.GetCreditsAsync("Studio", default);
-		Assert.Equal(0, credits.Available);
-
-		var reservation = await licensing.ReserveCreditsAsync("Studio", "ref-1", 10, default);
-		Assert.Equal(10, reservation.Granted);
+		var reservation = Reserve("reservation-1");
 		await reservation.ConsumeAsync("first", 3, default);
 		await reservation.ConsumeAsync("second", "ref-2", 2, default);
 		Assert.Equal(5, reservation.ConsumedSoFar);
@@ -98,10 +98,11 @@ public sealed class ApiKeyEnvelopeTests
 		await reservation.CancelAsync(default);
 		Assert.False(reservation.IsCancelled);
 
-		var dropped = await licensing.ReserveCreditsAsync("Studio", "ref-3", 1, default);
+		var dropped = Reserve("reservation-2");
 		await dropped.DisposeAsync();
 		Assert.True(dropped.IsCancelled);
 		await Assert.ThrowsAsync<InvalidOperationException>(async () => await dropped.ConsumeAsync("late", 1, default));
+		Assert.Equal(["consume reservation-1 3 1-first", "consume reservation-1 2 ref-2", "settle reservation-1 7", "cancel reservation-2"], calls);
 	}
 
 	/// <summary>

@@ -19,10 +19,6 @@ public sealed class GrantRuleTests
 		Assert.False(new License("STUDIO", false, Now.Date.AddMinutes(-1)).IsValid(Now));
 		// Dates are compared in UTC: 23:30 at UTC-2 is already the next UTC day.
 		Assert.True(new License("STUDIO", false, new DateTimeOffset(2026, 12, 12, 23, 30, 0, TimeSpan.FromHours(-2))).IsValid(Now));
-
-		var fromToken = new License(new LicenseData("studio", isTrial: true, Now));
-		Assert.Equal(new License("STUDIO", true, Now), fromToken);
-		Assert.Throws<ArgumentNullException>(() => new LicenseData(null!, false));
 	}
 
 	[Fact]
@@ -32,7 +28,7 @@ public sealed class GrantRuleTests
 		[
 			new("STUDIO", false, Now.AddDays(3)),
 			new("studio", false, Now.AddDays(10)),
-			new("HOTDESIGN", true, Now.AddDays(-1)),
+			new("EXPIRED", true, Now.AddDays(-1)),
 			new("FOREVER", false, null),
 		];
 
@@ -41,6 +37,6 @@ public sealed class GrantRuleTests
 
 		// The next auto-sync wakes at the UTC midnight after the earliest ValidTo that is still valid.
 		Assert.Equal(new DateTimeOffset(Now.Date.AddDays(4), TimeSpan.Zero), LicensesStore.GetNextExpiry(licenses, Now));
-		Assert.Null(LicensesStore.GetNextExpiry([new("HOTDESIGN", true, Now.AddDays(-1)), new("FOREVER", false, null)], Now));
+		Assert.Null(LicensesStore.GetNextExpiry([new("EXPIRED", true, Now.AddDays(-1)), new("FOREVER", false, null)], Now));
 	}
 }

@@ -27,7 +27,7 @@ public sealed class LicensingServiceTests(Servers servers) : IClassFixture<Serve
 		var license = await licensing.GetLicenseAsync("Studio", default);
 		Assert.Equal(new LicenseInfo("Studio", false, null, false, null!), license);
 
-		var licenses = await licensing.GetLicensesAsync(["Studio", "Hot Design"], default);
+		var licenses = await licensing.GetLicensesAsync(["Studio", "Other"], default);
 		Assert.All(licenses.Values, info => Assert.False(info.IsGranted));
 
 		Assert.Null(await licensing.GetTokenAsync(default));

@@ -13,16 +13,8 @@ internal sealed class UnsecureApiKeyAuthenticationProvider(string apiKey, string
 	{
 		ArgumentNullException.ThrowIfNull(request);
 
-		if (keyLocation == ApiKeyAuthenticationProvider.KeyLocation.Header)
-		{
-			request.Headers.Add(parameterName, apiKey);
-		}
-		else
-		{
-			var uri = new UriBuilder(request.URI);
-			uri.Query = (uri.Query.Length > 1 ? uri.Query[1..] + "&" : "") + Uri.EscapeDataString(parameterName) + "=" + Uri.EscapeDataString(apiKey);
-			request.URI = uri.Uri;
-		}
+		// The SDK passes the key in a header only.
+		request.Headers.Add(parameterName, apiKey);
 
 		return Task.CompletedTask;
 	}

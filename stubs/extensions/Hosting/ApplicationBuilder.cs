@@ -36,13 +36,11 @@ namespace Uno.Extensions.Hosting
 		Microsoft.UI.Xaml.Controls.ContentControl ContentControl { get; }
 	}
 
-	internal sealed class ApplicationBuilder(Application app, LaunchActivatedEventArgs arguments) : IApplicationBuilder
+	internal sealed class ApplicationBuilder(Application app) : IApplicationBuilder
 	{
 		private readonly List<Func<IHostBuilder, IHostBuilder>> _configure = new();
 
 		public Application App { get; } = app;
-
-		public LaunchActivatedEventArgs Arguments { get; } = arguments;
 
 		public Window Window { get; } = new Window();
 
@@ -73,7 +71,7 @@ namespace Uno.Extensions
 	public static class ApplicationBuilderExtensions
 	{
 		public static IApplicationBuilder CreateBuilder(this Application app, LaunchActivatedEventArgs args)
-			=> new ApplicationBuilder(app, args);
+			=> new ApplicationBuilder(app);
 
 		/// <summary>
 		/// Builds and starts the host, shows the shell in the window and runs the first navigation;

@@ -119,9 +119,6 @@ namespace Uno.Extensions
 				.AddSingleton<IRouteResolver>(registry));
 		}
 
-		public static IHostBuilder UseNavigation(this IHostBuilder hostBuilder, Action<IViewRegistry, IRouteRegistry> viewRouteBuilder)
-			=> hostBuilder.UseNavigation(null, viewRouteBuilder);
-
 		/// <summary>The toolkit's navigation controls need nothing more from the stand-in.</summary>
 		public static IApplicationBuilder UseToolkitNavigation(this IApplicationBuilder builder) => builder;
 	}

@@ -14,13 +14,6 @@ namespace Windows.Foundation
 		public double Width { get; set; }
 		public double Height { get; set; }
 	}
-
-	public struct Point
-	{
-		public Point(double x, double y) => (X, Y) = (x, y);
-		public double X { get; set; }
-		public double Y { get; set; }
-	}
 }
 
 namespace Windows.Graphics

@@ -251,10 +251,6 @@ namespace Microsoft.UI.Xaml.Controls
 		}
 	}
 
-	public class HyperlinkButton : ButtonBase
-	{
-	}
-
 	public class ProgressRing : Control
 	{
 		public static DependencyProperty IsActiveProperty { get; } =
