@@ -194,7 +194,7 @@ internal partial class BrowserOidcJwtService : IJwtService, IDisposable
 				Timeout = TimeSpan.FromSeconds(10),
 			};
 
-			await using var configStream = await client.GetStreamAsync(_options.CurrentValue.Authority!.AbsoluteUri.TrimEnd('/') + "/.well-known/openid-configuration", ct).ConfigureAwait(false);
+			await using var configStream = await client.GetStreamAsync("/.well-known/openid-configuration/", ct).ConfigureAwait(false);
 			var oidcConfig = await JsonSerializer.DeserializeAsync<CrippledOidcDiscoveryData>(configStream, _jsonOptions, ct)
 				.ConfigureAwait(false)
 				?? throw new InvalidOperationException($"Failed to get keys for {_options.CurrentValue.Authority}");

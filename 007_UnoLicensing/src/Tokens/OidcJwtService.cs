@@ -178,14 +178,14 @@ internal partial class OidcJwtService : IJwtService, IDisposable
 	/// </summary>
 	internal virtual async ValueTask<OidcConfig> GetConfig(CancellationToken ct)
 	{
-		// The discovery path is appended to the authority's own path; the key URI comes back absolute.
+		// The relative paths below are resolved against Authority, so it must be an absolute URI.
 		using var client = new HttpClient()
 		{
 			BaseAddress = _options.CurrentValue.Authority,
 			Timeout = TimeSpan.FromSeconds(10),
 		};
 
-		await using var configStream = await client.GetStreamAsync(_options.CurrentValue.Authority!.AbsoluteUri.TrimEnd('/') + "/.well-known/openid-configuration", ct).ConfigureAwait(false);
+		await using var configStream = await client.GetStreamAsync("/.well-known/openid-configuration/", ct).ConfigureAwait(false);
 
 		var configData =
 			await JsonSerializer.DeserializeAsync<CrippledOidcDiscoveryData>(configStream, _jsonOptions, ct).ConfigureAwait(false)
