@@ -135,11 +135,7 @@ namespace Uno
                 // A finished game has its section deleted, so its slot is skipped.
                 if (Operators.CompareString(Datum, "", false) == 0)
                     continue;
-                string Namen = "";
-                int Spieler = Convert.ToInt32(Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Spieler", "", 1024))));
-                for (int i = 1; i <= Spieler; i++)
-                    Namen = Namen + (i > 1 ? ", " : "") + Ini.WertLesen(Sektion, "Name" + Conversions.ToString(i), "", 1024);
-                ListBox1.Items.Add("#" + Conversions.ToString(n) + "\t" + Datum + "\t" + Namen);
+                ListBox1.Items.Add("#" + Conversions.ToString(n) + "\t" + Datum);
             }
         }
 

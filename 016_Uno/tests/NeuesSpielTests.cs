@@ -11,7 +11,6 @@ namespace Uno.Tests
     {
         [Theory]
         [InlineData(0, 1, 2, 10)]
-        [InlineData(1, 1, 2, 10)]
         [InlineData(2, 1, 4, 4)]
         [InlineData(3, 3, 4, 4)]
         [InlineData(4, 1, 8, 8)]

@@ -293,7 +293,7 @@ namespace Uno.Tests
         }
 
         [Fact]
-        public void RegistrierungWirdAbgefragtBisSieStimmt()
+        public void RegistrierungWirdNachFalschemPasswortErneutAbgefragt()
         {
             using (var s = new Spiel(1, 1))
             using (var d = new Dialoge(f =>
