@@ -54,8 +54,6 @@ namespace Uno.Extensions.Hosting
 		{
 			IHostBuilder builder = new HostBuilder();
 			builder.ConfigureServices(services => services
-				.AddSingleton(Window)
-				.AddSingleton(App)
 				.AddSingleton<IDispatcher>(new Dispatcher(SynchronizationContext.Current)));
 			foreach (var configure in _configure)
 			{

@@ -2,7 +2,6 @@
 // and option sections added to Microsoft.Extensions.Hosting's host builder.
 #nullable disable
 using System;
-using System.IO;
 using System.Linq;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
@@ -30,14 +29,7 @@ namespace Uno.Extensions.Configuration
 			var resourceName = assembly.GetManifestResourceNames().FirstOrDefault(name => name.EndsWith("appsettings.json", StringComparison.OrdinalIgnoreCase));
 			if (resourceName is not null)
 			{
-				hostBuilder.ConfigureAppConfiguration(config =>
-				{
-					using var stream = assembly.GetManifestResourceStream(resourceName)!;
-					var content = new MemoryStream();
-					stream.CopyTo(content);
-					content.Position = 0;
-					config.AddJsonStream(content);
-				});
+				hostBuilder.ConfigureAppConfiguration(config => config.AddJsonStream(assembly.GetManifestResourceStream(resourceName)));
 			}
 			return this;
 		}

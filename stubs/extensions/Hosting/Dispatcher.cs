@@ -1,5 +1,5 @@
 // Stand-in for the dispatcher extension (Uno.Extensions.IDispatcher): queues work on the UI thread's
-// synchronization context, or on the thread pool when there is none.
+// synchronization context (the one the host is built on).
 #nullable disable
 using System;
 using System.Threading;
@@ -15,10 +15,6 @@ namespace Uno.Extensions
 	{
 		public bool TryEnqueue(Action action)
 		{
-			if (context is null)
-			{
-				return ThreadPool.QueueUserWorkItem(_ => action());
-			}
 			context.Post(_ => action(), null);
 			return true;
 		}

@@ -20,7 +20,8 @@ namespace Uno.Extensions.Navigation
 
 	public record RouteMap(string Path, ViewMap View = null, RouteMap[] Nested = null);
 
-	public record NavigationResponse(RouteMap Route, bool Success, object Navigated);
+	/// <summary>What a navigation returns; its callers here read nothing from it.</summary>
+	public record NavigationResponse;
 
 	public interface IViewRegistry
 	{
@@ -86,18 +87,15 @@ namespace Uno.Extensions.Navigation
 			var route = resolver.FindByViewModel(viewModel);
 			if (route?.View?.View is not { } viewType)
 			{
-				return Task.FromResult(new NavigationResponse(route, false, null));
+				return Task.FromResult(new NavigationResponse());
 			}
 
 			var view = (FrameworkElement)ActivatorUtilities.CreateInstance(services, viewType);
-			var bindable = data is null
-				? ActivatorUtilities.CreateInstance(services, resolver.BindableViewModel(viewModel))
-				: ActivatorUtilities.CreateInstance(services, resolver.BindableViewModel(viewModel), data);
-			view.DataContext = bindable;
+			view.DataContext = ActivatorUtilities.CreateInstance(services, resolver.BindableViewModel(viewModel));
 
 			var host = (shell as IContentControlProvider)?.ContentControl ?? throw new InvalidOperationException("The shell has no content control.");
 			host.Content = view;
-			return Task.FromResult(new NavigationResponse(route, true, view));
+			return Task.FromResult(new NavigationResponse());
 		}
 	}
 }

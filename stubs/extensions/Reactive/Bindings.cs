@@ -6,7 +6,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Threading;
 using System.Threading.Tasks;
@@ -216,8 +215,8 @@ namespace Uno.Extensions.Reactive.Bindings
 
 namespace Uno.Extensions.Reactive.Bindings.Collections
 {
-	/// <summary>A list state whose current items can be read (and enumerated) by the view.</summary>
-	public sealed class BindableListFeed<T> : IListState<T>, IReadOnlyList<T>, INotifyCollectionChanged
+	/// <summary>A list state whose current items the view can enumerate.</summary>
+	public sealed class BindableListFeed<T> : IListState<T>, IEnumerable<T>
 	{
 		private readonly IListState<T> _state;
 		private IImmutableList<T> _items = ImmutableList<T>.Empty;
@@ -233,7 +232,6 @@ namespace Uno.Extensions.Reactive.Bindings.Collections
 					await foreach (var message in state.GetSource(context, context.Token).WithCancellation(context.Token))
 					{
 						_items = message.Current.Data.SomeOrDefault() ?? ImmutableList<T>.Empty;
-						CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
 					}
 				}
 				catch (OperationCanceledException)
@@ -241,12 +239,6 @@ namespace Uno.Extensions.Reactive.Bindings.Collections
 				}
 			});
 		}
-
-		public event NotifyCollectionChangedEventHandler CollectionChanged;
-
-		public int Count => _items.Count;
-
-		public T this[int index] => _items[index];
 
 		public IEnumerator<T> GetEnumerator() => _items.GetEnumerator();
 

@@ -1,8 +1,8 @@
 // Stand-in for the reactive extensions' configuration and UI start-up (Uno.Extensions.Reactive.Config,
-// Reactive.UI.ModuleInitializer): hot reload is recorded per module and never in effect here.
+// Reactive.UI.ModuleInitializer): hot reload is never in effect here, so a module's hot reload setting
+// is accepted and not kept.
 #nullable disable
 using System;
-using System.Collections.Concurrent;
 
 namespace Uno.Extensions.Reactive.Config
 {
@@ -21,9 +21,10 @@ namespace Uno.Extensions.Reactive.Config
 
 	public static class ModuleFeedConfiguration
 	{
-		private static readonly ConcurrentDictionary<string, bool> _modules = new();
-
-		public static void ConfigureHotReload(string moduleName, bool isUwp) => _modules[moduleName] = isUwp;
+		/// <summary>Called by generated module initializers; nothing here reads the setting.</summary>
+		public static void ConfigureHotReload(string moduleName, bool isUwp)
+		{
+		}
 	}
 }
 

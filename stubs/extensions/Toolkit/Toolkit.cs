@@ -21,6 +21,6 @@ namespace Uno.Toolkit.UI
 		public string Path { get; set; }
 
 		/// <summary>A binding to Path on the nearest ancestor of AncestorType.</summary>
-		protected override object ProvideValue() => new Binding { Path = Path, AncestorType = AncestorType };
+		protected override object ProvideValue(IXamlServiceProvider serviceProvider) => new Binding { Path = Path, AncestorType = AncestorType };
 	}
 }

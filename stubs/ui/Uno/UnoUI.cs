@@ -1,16 +1,17 @@
 // Stand-in for the UI framework's helpers that generated XAML code calls (Uno.UI.*): resource lookup
-// in the application's resources, base URIs and object references kept per element.
+// in the application's resources; base URIs, object references and parser contexts are accepted and
+// not kept.
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.UI.Xaml;
 
 namespace Uno.UI
 {
-	/// <summary>The context generated code passes to resource lookups; it names the assembly.</summary>
+	/// <summary>The context generated code passes to resource lookups (naming its assembly); lookups here need nothing from it.</summary>
 	public sealed class XamlParseContext
 	{
-		public XamlParseContext(string assemblyName = null) => AssemblyName = assemblyName;
-		public string AssemblyName { get; }
+		public XamlParseContext(string assemblyName)
+		{
+		}
 	}
 
 	public sealed class ResourceResolverSingleton
@@ -37,13 +38,15 @@ namespace Uno.UI
 
 	public static class FrameworkElementHelper
 	{
-		private static readonly ConditionalWeakTable<DependencyObject, string> _baseUris = new();
-		private static readonly ConditionalWeakTable<DependencyObject, object> _references = new();
+		/// <summary>Nothing here reads an element's base URI; generated code sets it.</summary>
+		public static void SetBaseUri(DependencyObject element, string uri)
+		{
+		}
 
-		public static void SetBaseUri(DependencyObject element, string uri) => _baseUris.AddOrUpdate(element, uri);
-
-		/// <summary>Keeps the object alive as long as the element.</summary>
-		public static void AddObjectReference(DependencyObject element, object reference) => _references.AddOrUpdate(element, reference);
+		/// <summary>Nothing here needs the object kept alive with the element; generated code adds it.</summary>
+		public static void AddObjectReference(DependencyObject element, object reference)
+		{
+		}
 	}
 
 	public interface IXamlResourceDictionaryProvider
@@ -66,13 +69,12 @@ namespace Uno.UI.Helpers
 
 	public static class MarkupHelper
 	{
-		/// <summary>Describes where a markup extension's value goes: the target, its type, property and owner.</summary>
+		/// <summary>The context generated code hands a markup extension; the stand-in's extensions read nothing from it.</summary>
 		public static IXamlServiceProvider CreateParserContext(object target, Type propertyDeclaringType, string propertyName, Type propertyType, object rootObject)
-			=> new ParserContext(target, propertyDeclaringType, propertyName, propertyType, rootObject);
+			=> new ParserContext();
 
-		public sealed record ParserContext(object Target, Type PropertyDeclaringType, string PropertyName, Type PropertyType, object RootObject) : IXamlServiceProvider
+		private sealed class ParserContext : IXamlServiceProvider
 		{
-			public object GetService(Type type) => type.IsInstanceOfType(this) ? this : null;
 		}
 	}
 }

@@ -80,11 +80,6 @@ namespace Windows.System
 		/// </summary>
 		public static Task<bool> LaunchUriAsync(Uri uri)
 		{
-			if (uri is null)
-			{
-				return Task.FromResult(false);
-			}
-
 			var browser = Environment.GetEnvironmentVariable("BROWSER");
 			if (!string.IsNullOrEmpty(browser))
 			{

@@ -1,6 +1,6 @@
 // Stand-in for the UI framework's application and window (Microsoft.UI.Xaml.Application, Window,
 // ResourceDictionary, Microsoft.UI.Windowing.AppWindow): Start runs OnLaunched; a window only keeps its
-// content, size and position, nothing is shown.
+// content and size, nothing is shown.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -10,8 +10,6 @@ namespace Microsoft.UI.Xaml
 {
 	public class LaunchActivatedEventArgs
 	{
-		public LaunchActivatedEventArgs(string arguments) => Arguments = arguments;
-		public string Arguments { get; }
 	}
 
 	public delegate void ApplicationInitializationCallback(ApplicationInitializationCallbackParams p);
@@ -45,7 +43,7 @@ namespace Microsoft.UI.Xaml
 			try
 			{
 				callback(new ApplicationInitializationCallbackParams());
-				context.Post(_ => Current?.OnLaunched(new LaunchActivatedEventArgs(string.Join(" ", Environment.GetCommandLineArgs()[1..]))), null);
+				context.Post(_ => Current?.OnLaunched(new LaunchActivatedEventArgs()), null);
 				context.Run();
 			}
 			finally
@@ -99,8 +97,6 @@ namespace Microsoft.UI.Xaml
 
 		public IDictionary<object, object> ThemeDictionaries { get; } = new Dictionary<object, object>();
 
-		public Uri Source { get; set; }
-
 		/// <summary>Throws KeyNotFoundException when neither this dictionary nor a merged one holds the key.</summary>
 		public object this[object key]
 		{
@@ -124,7 +120,7 @@ namespace Microsoft.UI.Xaml
 				}
 			}
 
-			if ((ThemeDictionaries.TryGetValue("Light", out var theme) || ThemeDictionaries.TryGetValue("Default", out theme))
+			if (ThemeDictionaries.TryGetValue("Light", out var theme)
 				&& theme is ResourceDictionary themed
 				&& themed.TryGetValue(key, out value))
 			{
@@ -178,10 +174,12 @@ namespace Microsoft.UI.Windowing
 	public class AppWindow
 	{
 		public SizeInt32 Size { get; private set; }
-		public PointInt32 Position { get; private set; }
 
 		public void Resize(SizeInt32 size) => Size = size;
 
-		public void Move(PointInt32 position) => Position = position;
+		/// <summary>Nothing is shown, so the position is not kept.</summary>
+		public void Move(PointInt32 position)
+		{
+		}
 	}
 }

@@ -366,7 +366,6 @@ namespace Microsoft.UI.Xaml.Controls
 		}
 
 		public string Text { get; set; }
-		public IconElement Icon { get; set; }
 	}
 
 	public class MenuFlyoutSeparator : MenuFlyoutItemBase
@@ -379,7 +378,6 @@ namespace Microsoft.UI.Xaml.Controls
 
 		public IList<MenuFlyoutItemBase> Items { get; }
 		public string Text { get; set; }
-		public IconElement Icon { get; set; }
 	}
 
 	public class MenuFlyout : FlyoutBase
@@ -395,11 +393,6 @@ namespace Microsoft.UI.Xaml.Controls
 		protected override void InsertItem(int index, T item) => base.InsertItem(index, FrameworkElement.Adopt(owner, item));
 
 		protected override void SetItem(int index, T item) => base.SetItem(index, FrameworkElement.Adopt(owner, item));
-	}
-
-	/// <summary>The framework's default control resources; the stand-in has none of its own.</summary>
-	public class XamlControlsResources : ResourceDictionary
-	{
 	}
 }
 

@@ -34,7 +34,6 @@ namespace Microsoft.UI.Xaml
 
 	public struct GridLength
 	{
-		public GridLength(double pixels) : this(pixels, GridUnitType.Pixel) { }
 		public GridLength(double value, GridUnitType type) => (Value, GridUnitType) = (value, type);
 		public double Value { get; }
 		public GridUnitType GridUnitType { get; }
@@ -100,12 +99,6 @@ namespace Microsoft.UI.Xaml
 			return child;
 		}
 
-		public Style Style
-		{
-			get => (Style)GetValue(StyleProperty);
-			set => SetValue(StyleProperty, value);
-		}
-
 		public object DataContext
 		{
 			get => GetValue(DataContextProperty);
@@ -144,7 +137,6 @@ namespace Microsoft.UI.Xaml
 	public class Style
 	{
 		public Type TargetType { get; set; }
-		public Style BasedOn { get; set; }
 	}
 
 	/// <summary>Settings a generated template builder receives; the stand-in passes none.</summary>
@@ -152,14 +144,10 @@ namespace Microsoft.UI.Xaml
 	{
 	}
 
-	public class FrameworkTemplate : DependencyObject
-	{
-	}
-
 	public delegate UIElement NewFrameworkTemplateBuilder(object owner, TemplateMaterializationSettings settings);
 
 	/// <summary>Holds a factory for the template's content; LoadContent runs it.</summary>
-	public class DataTemplate : FrameworkTemplate
+	public class DataTemplate : DependencyObject
 	{
 		private readonly Func<UIElement> _factory;
 

@@ -11,7 +11,6 @@ namespace Microsoft.UI.Xaml.Media
 
 	public class Brush : DependencyObject
 	{
-		public double Opacity { get; set; } = 1;
 	}
 
 	public class SolidColorBrush : Brush
@@ -22,11 +21,9 @@ namespace Microsoft.UI.Xaml.Media
 		public override string ToString() => Color.ToString();
 	}
 
-	/// <summary>Keeps path data as given; nothing is drawn.</summary>
+	/// <summary>A shape; nothing is drawn.</summary>
 	public class Geometry : DependencyObject
 	{
-		public string Data { get; set; }
-		public override string ToString() => Data;
 	}
 
 	public class FontFamily
@@ -80,9 +77,8 @@ namespace Microsoft.UI.Xaml.Data
 
 	public class RelativeSource
 	{
-		public RelativeSource() { }
 		public RelativeSource(RelativeSourceMode mode) => Mode = mode;
-		public RelativeSourceMode Mode { get; set; }
+		public RelativeSourceMode Mode { get; }
 	}
 
 	/// <summary>Holds a named element of a template for ElementName bindings, once the element is made.</summary>
@@ -110,7 +106,7 @@ namespace Microsoft.UI.Xaml.Data
 	{
 	}
 
-	/// <summary>Describes a binding; the stand-in keeps it on the target and resolves nothing.</summary>
+	/// <summary>Describes a binding; the target keeps it, and reading the property resolves it (BindingEvaluator).</summary>
 	public class Binding : BindingBase
 	{
 		public PropertyPath Path { get; set; }
@@ -136,20 +132,17 @@ namespace Microsoft.UI.Xaml.Markup
 {
 	public interface IMarkupExtensionOverrides
 	{
-		object ProvideValue();
 		object ProvideValue(IXamlServiceProvider serviceProvider);
 	}
 
+	/// <summary>What generated code tells a markup extension about its target; the stand-in's extensions need none of it.</summary>
 	public interface IXamlServiceProvider
 	{
-		object GetService(Type type);
 	}
 
 	public abstract class MarkupExtension : IMarkupExtensionOverrides
 	{
-		protected virtual object ProvideValue() => null;
-		protected virtual object ProvideValue(IXamlServiceProvider serviceProvider) => ProvideValue();
-		object IMarkupExtensionOverrides.ProvideValue() => ProvideValue();
+		protected abstract object ProvideValue(IXamlServiceProvider serviceProvider);
 		object IMarkupExtensionOverrides.ProvideValue(IXamlServiceProvider serviceProvider) => ProvideValue(serviceProvider);
 	}
 }
@@ -194,8 +187,6 @@ namespace Microsoft.UI.Text
 {
 	public static class FontWeights
 	{
-		public static Windows.UI.Text.FontWeight Normal => new(400);
-		public static Windows.UI.Text.FontWeight SemiBold => new(600);
 		public static Windows.UI.Text.FontWeight Bold => new(700);
 	}
 }

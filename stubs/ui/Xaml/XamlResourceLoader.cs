@@ -74,10 +74,6 @@ namespace Microsoft.UI.Xaml.Markup
 				{
 					dictionary[key.Value] = Create(child, dictionary);
 				}
-				else if (name == "Style" && child.Attribute("TargetType") is { } implicitTarget)
-				{
-					dictionary[ResolveType(child, implicitTarget.Value) ?? (object)implicitTarget.Value] = Create(child, dictionary);
-				}
 			}
 		}
 
@@ -90,8 +86,6 @@ namespace Microsoft.UI.Xaml.Markup
 				{
 					"String" => text ?? string.Empty,
 					"Double" => double.Parse(text, CultureInfo.InvariantCulture),
-					"Int32" => int.Parse(text, CultureInfo.InvariantCulture),
-					"Boolean" => bool.Parse(text),
 					_ => text,
 				};
 			}
@@ -117,11 +111,6 @@ namespace Microsoft.UI.Xaml.Markup
 				{
 					property.SetValue(instance, Convert(attribute.Value, property.PropertyType, element, scope));
 				}
-			}
-
-			if (instance is Style style && element.Attribute("TargetType") is { } target)
-			{
-				style.TargetType = ResolveType(element, target.Value);
 			}
 
 			return instance;
@@ -150,10 +139,6 @@ namespace Microsoft.UI.Xaml.Markup
 			if (type == typeof(Type))
 			{
 				return ResolveType(context, value);
-			}
-			if (type.IsEnum)
-			{
-				return Enum.Parse(type, value);
 			}
 			return TypeDescriptor.GetConverter(type).ConvertFromInvariantString(value);
 		}
