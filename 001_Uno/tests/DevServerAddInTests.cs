@@ -1,9 +1,7 @@
 using System.Collections.Concurrent;
 using System.Collections.Immutable;
-using System.Net.Http.Json;
 using System.Reflection;
 using System.Text.Json;
-using System.Web;
 using IdentityModel.OidcClient;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
@@ -90,25 +88,24 @@ public class DevServerAddInTests
 	/// </summary>
 	private static async Task SignInAsync(string authority, string userFile)
 	{
-		const string callback = "http://127.0.0.1/callback";
-		using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { BaseAddress = new Uri(authority) };
-
-		var authorize = await http.GetAsync($"/connect/authorize?client_id=uno-settings&response_type=code&scope=openid%20offline_access&redirect_uri={Uri.EscapeDataString(callback)}");
-		var code = HttpUtility.ParseQueryString(authorize.Headers.Location!.Query)["code"]!;
-		var token = await http.PostAsync("/connect/token", new FormUrlEncodedContent(new Dictionary<string, string>
+		var client = new OidcClient(new OidcClientOptions
 		{
-			["grant_type"] = "authorization_code",
-			["code"] = code,
-			["client_id"] = "uno-settings",
-			["redirect_uri"] = callback,
-		}));
-		var tokens = await token.EnsureSuccessStatusCode().Content.ReadFromJsonAsync<JsonElement>();
+			Authority = authority,
+			ClientId = "uno-settings",
+			Scope = "openid profile email offline_access",
+			RedirectUri = "http://127.0.0.1:9/callback",
+		});
+		var state = await client.PrepareLoginAsync();
+		using var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false });
+		using var authorize = await http.GetAsync(state.StartUrl);
+		var result = await client.ProcessResponseAsync(authorize.Headers.Location!.ToString(), state);
+		Assert.False(result.IsError, result.Error);
 
 		await File.WriteAllTextAsync(userFile, JsonSerializer.Serialize(new Dictionary<string, string?>
 		{
-			["sub"] = new JsonWebToken(tokens.GetProperty("id_token").GetString()).Subject,
-			["ref"] = tokens.GetProperty("refresh_token").GetString(),
-			["id"] = tokens.GetProperty("id_token").GetString(),
+			["sub"] = new JsonWebToken(result.IdentityToken).Subject,
+			["ref"] = result.RefreshToken,
+			["id"] = result.IdentityToken,
 		}));
 	}
 

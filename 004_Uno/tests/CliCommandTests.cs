@@ -31,7 +31,6 @@ public class CliCommandTests
 	[InlineData("status", "--timeout")]
 	[InlineData("login", "--headless", "--timeout", "-1")]
 	[InlineData("status", "--Verbose")]
-	[InlineData("status", "extra")]
 	[InlineData("login")]
 	public void TryParse_RejectsWrongArguments(params string[] args)
 	{

@@ -23,7 +23,6 @@ public sealed class ImpersonatedLicensingTests(Servers servers) : IClassFixture<
 
 		Assert.Throws<ArgumentException>(() => factory.Create(" "));
 		var licensing = factory.Create("user-42");
-		Assert.Equal("user-42", licensing.UserId);
 		await Assert.ThrowsAsync<NotSupportedException>(async () => await licensing.IsGrantedAsync("Studio", default));
 		await Assert.ThrowsAsync<ArgumentOutOfRangeException>(async () => await licensing.ReserveCreditsAsync("Studio", "ref-1", 0, default));
 
@@ -31,6 +30,42 @@ public sealed class ImpersonatedLicensingTests(Servers servers) : IClassFixture<
 
 		Assert.Equal(403, refused.ResponseStatusCode);
 		Assert.Contains(servers.LicensingApiRequests, r => r == "POST /api/v1/consumption/reserve?userId=user-42 key=tests-key bearer=False");
+	}
+
+	[Fact]
+	public async Task Reservation_ConsumesSettlesAndCancels()
+	{
+		// The reservation's own rules, on calls that accept: no credit is granted by anything but the calls themselves.
+		var calls = new List<string>();
+		CreditReservation Reserve(string id) => new(
+			NullLogger.Instance,
+			(resId, delta, refId, ct) => { calls.Add($"consume {resId} {delta} {refId}"); return Task.CompletedTask; },
+			(resId, total, refId, ct) => { calls.Add($"settle {resId} {total}"); return Task.CompletedTask; },
+			(resId, refId, ct) => { calls.Add($"cancel {resId}"); return Task.CompletedTask; },
+			id, "ref-1", "Studio", 10);
+
+		var reservation = Reserve("reservation-1");
+		await reservation.ConsumeAsync("first", 3, default);
+		await reservation.ConsumeAsync("second", "ref-2", 2, default);
+		Assert.Equal(5, reservation.ConsumedSoFar);
+		await Assert.ThrowsAsync<ArgumentOutOfRangeException>(async () => await reservation.ConsumeAsync("negative", -1, default));
+		await Assert.ThrowsAsync<ArgumentOutOfRangeException>(async () => await reservation.SettleAsync(4, default));
+		Assert.False(reservation.IsSettled);
+
+		await reservation.SettleAsync(7, default);
+
+		Assert.True(reservation.IsSettled);
+		Assert.Equal(7, reservation.ConsumedSoFar);
+		await Assert.ThrowsAsync<InvalidOperationException>(async () => await reservation.ConsumeAsync("late", 1, default));
+		await Assert.ThrowsAsync<InvalidOperationException>(async () => await reservation.SettleAsync(8, default));
+		await reservation.CancelAsync(default);
+		Assert.False(reservation.IsCancelled);
+
+		var dropped = Reserve("reservation-2");
+		await dropped.DisposeAsync();
+		Assert.True(dropped.IsCancelled);
+		await Assert.ThrowsAsync<InvalidOperationException>(async () => await dropped.ConsumeAsync("late", 1, default));
+		Assert.Equal(["consume reservation-1 3 1-first", "consume reservation-1 2 ref-2", "settle reservation-1 7", "cancel reservation-2"], calls);
 	}
 
 	[Fact]

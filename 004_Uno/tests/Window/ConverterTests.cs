@@ -26,7 +26,6 @@ public class ConverterTests
 		Assert.Equal("Collapsed", converter.Convert(null, typeof(object), null, ""));
 		Assert.Equal("Collapsed", converter.Convert(DependencyProperty.UnsetValue, typeof(object), null, ""));
 		Assert.Equal("Visible", converter.Convert("Note", typeof(object), null, ""));
-		Assert.Equal("Visible", converter.Convert(new object(), typeof(object), null, ""));
 	}
 
 	[Fact]

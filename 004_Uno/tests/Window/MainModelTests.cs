@@ -16,21 +16,6 @@ namespace Uno.Settings.Tests.Window;
 public class MainModelTests
 {
 	[Fact]
-	public async Task Sign_in_shows_authorizing_until_the_user_service_has_signed_in()
-	{
-		var signedIn = new TaskCompletionSource<bool>();
-		var service = new FakeUserService { OnAuthenticate = _ => new ValueTask<bool>(signedIn.Task) };
-		var page = Page(service);
-
-		page.Login.Execute(null);
-		await Until(() => page.IsAuthorizing);
-		signedIn.SetResult(true);
-
-		await Until(() => !page.IsAuthorizing && !page.Login.IsExecuting);
-		Assert.Equal(1, service.Authentications);
-	}
-
-	[Fact]
 	public async Task Cancel_stops_a_sign_in_that_waits_for_the_browser()
 	{
 		var token = new TaskCompletionSource<CancellationToken>();

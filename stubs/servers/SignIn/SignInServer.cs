@@ -1,8 +1,8 @@
 // Stand-in for the OpenID Connect sign-in service (the authorization server the settings app and the
 // licensing SDK use), and for the account site its pages live on. It listens on 127.0.0.1 only, on the
 // port of the "SignIn:Port" setting (0 picks a free one). It serves discovery, its signing keys, an
-// authorize endpoint that signs the configured user in at once and redirects straight back to the
-// client's loopback callback with a code, the token endpoint (authorization_code with PKCE, and
+// authorize endpoint that signs its one user in at once and redirects straight back to the
+// client's loopback callback with a code, the token endpoint (authorization_code with S256 PKCE, and
 // refresh_token), userinfo and revocation. It signs its own tokens with an RSA key made at start.
 using System.Collections.Concurrent;
 using System.Security.Claims;
@@ -24,7 +24,7 @@ public static class SignInServer
 		builder.WebHost.UseUrls($"http://127.0.0.1:{builder.Configuration.GetValue("SignIn:Port", 5180)}");
 
 		var app = builder.Build();
-		var server = new Authority(app.Configuration.GetSection("SignIn"), app.Logger);
+		var server = new Authority(app.Logger);
 
 		app.MapGet("/.well-known/openid-configuration", (HttpRequest request) => Results.Json(server.Discovery(Issuer(request))));
 		app.MapGet("/.well-known/jwks", () => Results.Json(server.KeySet()));
@@ -42,7 +42,7 @@ public static class SignInServer
 	/// </summary>
 	private static string Issuer(HttpRequest request) => $"{request.Scheme}://{request.Host}";
 
-	private sealed class Authority(IConfiguration config, ILogger log)
+	private sealed class Authority(ILogger log)
 	{
 		private readonly RSA _rsa = RSA.Create(2048);
 		private readonly string _keyId = Guid.NewGuid().ToString("N");
@@ -51,11 +51,11 @@ public static class SignInServer
 		private readonly ConcurrentDictionary<string, Grant> _refreshTokens = new();
 		private readonly ConcurrentDictionary<string, byte> _revokedAccessTokens = new();
 
-		private string ClientId => config.GetValue("ClientId", "uno-settings")!;
-		private TimeSpan Lifetime => TimeSpan.FromSeconds(config.GetValue("TokenLifetimeSeconds", 3600));
-		private string Subject => config.GetValue("User:Subject", "user-0001")!;
-		private string Name => config.GetValue("User:Name", "Ada Example")!;
-		private string Email => config.GetValue("User:Email", "ada@example.invalid")!;
+		private const string ClientId = "uno-settings";
+		private const string Subject = "user-0001";
+		private const string Name = "Ada Example";
+		private const string Email = "ada@example.invalid";
+		private static readonly TimeSpan Lifetime = TimeSpan.FromHours(1);
 
 		private SigningCredentials Signing => new(new RsaSecurityKey(_rsa) { KeyId = _keyId }, SecurityAlgorithms.RsaSha256);
 
@@ -72,8 +72,8 @@ public static class SignInServer
 			["subject_types_supported"] = new[] { "public" },
 			["id_token_signing_alg_values_supported"] = new[] { SecurityAlgorithms.RsaSha256 },
 			["scopes_supported"] = new[] { "openid", "profile", "email", "offline_access" },
-			["code_challenge_methods_supported"] = new[] { "S256", "plain" },
-			["token_endpoint_auth_methods_supported"] = new[] { "none", "client_secret_post" },
+			["code_challenge_methods_supported"] = new[] { "S256" },
+			["token_endpoint_auth_methods_supported"] = new[] { "none" },
 		};
 
 		public object KeySet()
@@ -89,7 +89,7 @@ public static class SignInServer
 		}
 
 		/// <summary>
-		/// Signs the configured user in without asking anything and sends the browser back to the
+		/// Signs its one user in without asking anything and sends the browser back to the
 		/// client's loopback redirect URI with a one-time code.
 		/// </summary>
 		public IResult Authorize(IQueryCollection query, string issuer)
@@ -108,11 +108,6 @@ public static class SignInServer
 
 			var separator = redirectUri.Contains('?') ? '&' : '?';
 			var state = Uri.EscapeDataString(query["state"].ToString());
-			if (query["response_type"] != "code")
-			{
-				return Results.Redirect($"{redirectUri}{separator}error=unsupported_response_type&state={state}");
-			}
-
 			var code = NewHandle();
 			_codes[code] = new Grant(
 				ClientId,
@@ -265,10 +260,8 @@ public static class SignInServer
 		}
 
 		private static bool IsVerifierValid(Grant grant, string verifier)
-			=> grant.CodeChallenge is not { Length: > 0 } challenge
-				|| (grant.CodeChallengeMethod == "S256"
-					? Base64UrlEncoder.Encode(SHA256.HashData(Encoding.ASCII.GetBytes(verifier))) == challenge
-					: verifier == challenge);
+			=> grant.CodeChallengeMethod == "S256"
+				&& Base64UrlEncoder.Encode(SHA256.HashData(Encoding.ASCII.GetBytes(verifier))) == grant.CodeChallenge;
 
 		/// <summary>
 		/// Left half of the SHA-256 of the access token, as OpenID Connect defines at_hash for RS256.

@@ -70,11 +70,6 @@ public sealed class SystemBrowser : IBrowser
 			_telemetry.TrackEvent("login-timeout");
 			return new BrowserResult { ResultType = BrowserResultType.Timeout, Error = "The browser did not come back in time." };
 		}
-		catch (OperationCanceledException)
-		{
-			_telemetry.TrackEvent("login-canceled");
-			return new BrowserResult { ResultType = BrowserResultType.UserCancel, Error = "The sign-in was cancelled." };
-		}
 	}
 
 	/// <summary>
