@@ -6,7 +6,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Uno.DevTools.Telemetry;
 using Uno.Licensing.Sdk;
 
-var feature = args.FirstOrDefault(arg => !arg.StartsWith("--", StringComparison.Ordinal)) ?? "Studio";
+var feature = args.FirstOrDefault(arg => !arg.StartsWith("--", StringComparison.Ordinal)) ?? "Reports";
 var config = new ConfigurationBuilder()
 	.SetBasePath(AppContext.BaseDirectory)
 	.AddJsonFile("appsettings.json")

@@ -53,12 +53,12 @@ public sealed class ApiKeyEnvelopeTests
 	[Fact]
 	public async Task Bootstrap_ALicenceTokenFromAnUnknownKey_GrantsNothing()
 	{
-		var forged = await ForgeLicencesTokenAsync([new LicenseData("Studio", isTrial: false)]);
+		var forged = await ForgeLicencesTokenAsync([new LicenseData("Reports", isTrial: false)]);
 		using var folder = new TempFolder();
 		await using var services = Services(folder, Envelope(forged, User));
 		var licensing = services.GetRequiredService<ILicensingService>();
 
-		Assert.False(await licensing.IsGrantedAsync("Studio", default));
+		Assert.False(await licensing.IsGrantedAsync("Reports", default));
 		Assert.Null(await licensing.GetTokenAsync(default));
 		Assert.Null(await services.GetRequiredKeyedService<IJwtService>("licenses").ReadTokenAsync(forged, default));
 		Assert.Empty(await services.GetRequiredService<ILicensesStore>().GetAsync(default));

@@ -14,11 +14,11 @@ public sealed class GrantRuleTests
 	[Fact]
 	public void License_IsValidThroughTheWholeDayOfValidTo()
 	{
-		Assert.True(new License("STUDIO", false, null).IsValid(Now));
-		Assert.True(new License("STUDIO", false, Now.Date.AddHours(1)).IsValid(Now));
-		Assert.False(new License("STUDIO", false, Now.Date.AddMinutes(-1)).IsValid(Now));
+		Assert.True(new License("REPORTS", false, null).IsValid(Now));
+		Assert.True(new License("REPORTS", false, Now.Date.AddHours(1)).IsValid(Now));
+		Assert.False(new License("REPORTS", false, Now.Date.AddMinutes(-1)).IsValid(Now));
 		// Dates are compared in UTC: 23:30 at UTC-2 is already the next UTC day.
-		Assert.True(new License("STUDIO", false, new DateTimeOffset(2026, 12, 12, 23, 30, 0, TimeSpan.FromHours(-2))).IsValid(Now));
+		Assert.True(new License("REPORTS", false, new DateTimeOffset(2026, 12, 12, 23, 30, 0, TimeSpan.FromHours(-2))).IsValid(Now));
 	}
 
 	[Fact]
@@ -26,14 +26,14 @@ public sealed class GrantRuleTests
 	{
 		ImmutableArray<License> licenses =
 		[
-			new("STUDIO", false, Now.AddDays(3)),
-			new("studio", false, Now.AddDays(10)),
+			new("REPORTS", false, Now.AddDays(3)),
+			new("reports", false, Now.AddDays(10)),
 			new("EXPIRED", true, Now.AddDays(-1)),
 			new("FOREVER", false, null),
 		];
 
-		Assert.Equal(["FOREVER", "STUDIO"], LicensesStore.GetGrantedFeatures(licenses, Now).Order(StringComparer.Ordinal));
-		Assert.Contains("Studio", (ISet<string>)LicensesStore.GetGrantedFeatures(licenses, Now));
+		Assert.Equal(["FOREVER", "REPORTS"], LicensesStore.GetGrantedFeatures(licenses, Now).Order(StringComparer.Ordinal));
+		Assert.Contains("Reports", (ISet<string>)LicensesStore.GetGrantedFeatures(licenses, Now));
 
 		// The next auto-sync wakes at the UTC midnight after the earliest ValidTo that is still valid.
 		Assert.Equal(new DateTimeOffset(Now.Date.AddDays(4), TimeSpan.Zero), LicensesStore.GetNextExpiry(licenses, Now));

@@ -23,10 +23,10 @@ public sealed class ImpersonatedLicensingTests(Servers servers) : IClassFixture<
 
 		Assert.Throws<ArgumentException>(() => factory.Create(" "));
 		var licensing = factory.Create("user-42");
-		await Assert.ThrowsAsync<NotSupportedException>(async () => await licensing.IsGrantedAsync("Studio", default));
-		await Assert.ThrowsAsync<ArgumentOutOfRangeException>(async () => await licensing.ReserveCreditsAsync("Studio", "ref-1", 0, default));
+		await Assert.ThrowsAsync<NotSupportedException>(async () => await licensing.IsGrantedAsync("Reports", default));
+		await Assert.ThrowsAsync<ArgumentOutOfRangeException>(async () => await licensing.ReserveCreditsAsync("Reports", "ref-1", 0, default));
 
-		var refused = await Assert.ThrowsAsync<ApiException>(async () => await licensing.ReserveCreditsAsync("Studio", "ref-1", 5, default));
+		var refused = await Assert.ThrowsAsync<ApiException>(async () => await licensing.ReserveCreditsAsync("Reports", "ref-1", 5, default));
 
 		Assert.Equal(403, refused.ResponseStatusCode);
 		Assert.Contains(servers.LicensingApiRequests, r => r == "POST /api/v1/consumption/reserve?userId=user-42 key=tests-key bearer=False");
@@ -42,7 +42,7 @@ public sealed class ImpersonatedLicensingTests(Servers servers) : IClassFixture<
 			(resId, delta, refId, ct) => { calls.Add($"consume {resId} {delta} {refId}"); return Task.CompletedTask; },
 			(resId, total, refId, ct) => { calls.Add($"settle {resId} {total}"); return Task.CompletedTask; },
 			(resId, refId, ct) => { calls.Add($"cancel {resId}"); return Task.CompletedTask; },
-			id, "ref-1", "Studio", 10);
+			id, "ref-1", "Reports", 10);
 
 		var reservation = Reserve("reservation-1");
 		await reservation.ConsumeAsync("first", 3, default);
@@ -79,7 +79,7 @@ public sealed class ImpersonatedLicensingTests(Servers servers) : IClassFixture<
 			client.CancelReservationImpersonatedAsync,
 			"reservation-1",
 			"ref-1",
-			"Studio",
+			"Reports",
 			10);
 
 		Assert.Equal(403, (await Assert.ThrowsAsync<ApiException>(async () => await reservation.ConsumeAsync("step", 3, default))).ResponseStatusCode);

@@ -20,19 +20,19 @@ public sealed class LicensingServiceTests(Servers servers) : IClassFixture<Serve
 			.BuildServiceProvider();
 		var licensing = services.GetRequiredService<ILicensingService>();
 
-		Assert.False(await licensing.IsGrantedAsync("Studio", default));
-		Assert.False(await licensing.GrantAsync("Studio", default));
-		Assert.Equal(["Studio"], host.ManagerStarts);
+		Assert.False(await licensing.IsGrantedAsync("Reports", default));
+		Assert.False(await licensing.GrantAsync("Reports", default));
+		Assert.Equal(["Reports"], host.ManagerStarts);
 
-		var license = await licensing.GetLicenseAsync("Studio", default);
-		Assert.Equal(new LicenseInfo("Studio", false, null, false, null!), license);
+		var license = await licensing.GetLicenseAsync("Reports", default);
+		Assert.Equal(new LicenseInfo("Reports", false, null, false, null!), license);
 
-		var licenses = await licensing.GetLicensesAsync(["Studio", "Other"], default);
+		var licenses = await licensing.GetLicensesAsync(["Reports", "Other"], default);
 		Assert.All(licenses.Values, info => Assert.False(info.IsGranted));
 
 		Assert.Null(await licensing.GetTokenAsync(default));
-		await Assert.ThrowsAsync<InvalidOperationException>(async () => await licensing.GetCreditsAsync("Studio", default));
-		await Assert.ThrowsAsync<InvalidOperationException>(async () => await licensing.ReserveCreditsAsync("Studio", "ref-1", 5, default));
+		await Assert.ThrowsAsync<InvalidOperationException>(async () => await licensing.GetCreditsAsync("Reports", default));
+		await Assert.ThrowsAsync<InvalidOperationException>(async () => await licensing.ReserveCreditsAsync("Reports", "ref-1", 5, default));
 	}
 
 	[Fact]
@@ -46,20 +46,20 @@ public sealed class LicensingServiceTests(Servers servers) : IClassFixture<Serve
 		await services.GetRequiredService<IUserStore>().SetAsync(await servers.SignInAsync(), default);
 		var licensing = services.GetRequiredService<ILicensingService>();
 
-		Assert.False(await licensing.IsGrantedAsync("Studio", default));
+		Assert.False(await licensing.IsGrantedAsync("Reports", default));
 		Assert.Contains(servers.LicensingApiRequests, r => r.StartsWith("GET /api/v2/user/licenses key=tests-key bearer=True"));
 
 		var sync = await services.GetRequiredService<ILicensesStore>().SyncAsync(default);
 		Assert.False(sync.Refreshed);
 		Assert.Empty(sync.Licenses);
 
-		var license = await licensing.GetLicenseAsync("Studio", default);
+		var license = await licensing.GetLicenseAsync("Reports", default);
 		Assert.False(license.IsGranted);
 		Assert.Null(license.Offer);
 
-		var credits = await Assert.ThrowsAsync<ApiException>(async () => await licensing.GetCreditsAsync("Studio", default));
+		var credits = await Assert.ThrowsAsync<ApiException>(async () => await licensing.GetCreditsAsync("Reports", default));
 		Assert.Equal(403, credits.ResponseStatusCode);
-		var reserve = await Assert.ThrowsAsync<ApiException>(async () => await licensing.ReserveCreditsAsync("Studio", "ref-1", 5, default));
+		var reserve = await Assert.ThrowsAsync<ApiException>(async () => await licensing.ReserveCreditsAsync("Reports", "ref-1", 5, default));
 		Assert.Equal(403, reserve.ResponseStatusCode);
 		Assert.Contains(servers.LicensingApiRequests, r => r.StartsWith("POST /api/v1/user/consumption/reserve key=tests-key bearer=True"));
 	}

@@ -31,8 +31,8 @@ public class SelectorTests
 		var unlicensed = new DataTemplate();
 		var selector = new FeatureItemTemplateSelector { LicensedTemplate = licensed, UnlicensedTemplate = unlicensed };
 
-		Assert.Same(licensed, selector.SelectTemplate(new Feature("studio", "Studio", "", new License("studio", false, null), false)));
-		Assert.Same(unlicensed, selector.SelectTemplate(new Feature("studio", "Studio", "", null!, false)));
+		Assert.Same(licensed, selector.SelectTemplate(new Feature("reports", "Reports", "", new License("reports", false, null), false)));
+		Assert.Same(unlicensed, selector.SelectTemplate(new Feature("reports", "Reports", "", null!, false)));
 		Assert.Null(selector.SelectTemplate("not a feature"));
 	}
 }
