@@ -82,6 +82,8 @@ namespace Uno.Settings.__Resources {
 							// parent, so this presenter shows whatever Content the control hosts
 							// and stretches within the alignment the control sets.
 							__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Content", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+							__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "ContentTemplate", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+							__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateSelectorProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "ContentTemplateSelector", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 							// IsActive is false from the start, so the page content never reports
 							// progress; only the placeholder is toggled by the states below.
 							global::Uno.Toolkit.UI.ProgressExtensions.SetIsActive(__p1, false);
@@ -277,6 +279,13 @@ namespace Uno.Settings.__Resources {
 											// progress indicator does not keep running while the
 											// placeholder is invisible.
 											Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._LoadingContentPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("(Uno.Toolkit.UI:ProgressExtensions.IsActive)")),
+											Value = @"false",
+										}
+									);
+											__p2.Setters.Add(
+										new global::Microsoft.UI.Xaml.Setter()
+										{
+											Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._LoadingContentPresenterSubject, new global::Microsoft.UI.Xaml.PropertyPath("IsHitTestVisible")),
 											Value = @"false",
 										}
 									);
