@@ -54,11 +54,20 @@ internal static class OptionsMonitorExtensions
 			lock (_values)
 			{
 				// A single lookup inserts a default slot when the key is absent; the slot is
-				// filled while the lock is held, so createOptions runs at most once per name.
+				// filled while the lock is held, so createOptions runs once per name unless it throws,
+				// in which case the slot is removed again.
 				ref var valueRef = ref CollectionsMarshal.GetValueRefOrAddDefault(_values, name ?? Microsoft.Extensions.Options.Options.DefaultName, out var exists);
 				if (!exists)
 				{
-					valueRef = createOptions();
+					try
+					{
+						valueRef = createOptions();
+					}
+					catch
+					{
+						_values.Remove(name ?? Microsoft.Extensions.Options.Options.DefaultName);
+						throw;
+					}
 				}
 
 				return valueRef!;
