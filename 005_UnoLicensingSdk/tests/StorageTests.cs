@@ -52,6 +52,23 @@ public sealed class StorageTests
 	}
 
 	[Fact]
+	public async Task FileStorage_ACancelledRead_KeepsTheFileThatAWriterHolds()
+	{
+		using var folder = new TempFolder();
+		var path = Path.Combine(folder.Path, $"item-{Guid.NewGuid():N}.json");
+		using var storage = new FileStorage<Item>(NullLogger<FileStorage<Item>>.Instance, path);
+		await storage.WriteAsync(new Item("first"), default);
+
+		using (File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+		{
+			using var cts = new CancellationTokenSource(TimeSpan.FromMilliseconds(300));
+			await Assert.ThrowsAnyAsync<OperationCanceledException>(async () => await storage.ReadAsync(cts.Token));
+		}
+
+		Assert.Equal(new Item("first"), await storage.ReadAsync(default));
+	}
+
+	[Fact]
 	public async Task InMemoryStorage_ReadsItsSourceOnce_AndRaisesUpdatedOnChangesOnly()
 	{
 		var reads = 0;

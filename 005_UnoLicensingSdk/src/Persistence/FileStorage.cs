@@ -134,7 +134,7 @@ internal partial class FileStorage<T> : IStorage<T>, IDisposable
 					// Blocks on the result instead of awaiting because a Mutex is owned by a
 					// thread. ReleaseGate in the finally must run on the thread that acquired it,
 					// and an await could resume on another thread.
-					return files.TryReadCoreWhileInMutex(isGateAcquired, ct).AsTask().Result;
+					return files.TryReadCoreWhileInMutex(isGateAcquired, ct).AsTask().GetAwaiter().GetResult();
 				}
 				finally
 				{
@@ -209,7 +209,7 @@ internal partial class FileStorage<T> : IStorage<T>, IDisposable
 			{
 				// Reads with the gate held, so a corrupt current file may be deleted or restored
 				// from the backup before the update function sees the value.
-				var current = files.TryReadCoreWhileInMutex(true, ct).AsTask().Result;
+				var current = files.TryReadCoreWhileInMutex(true, ct).AsTask().GetAwaiter().GetResult();
 				var updated = update(current);
 
 				// When the update returns an equal value, nothing is written, and the result
@@ -497,6 +497,8 @@ internal partial class FileStorage<T> : IStorage<T>, IDisposable
 				}
 			}
 
+			ct.ThrowIfCancellationRequested();
+
 			if (isGateAcquired)
 			{
 				// Current is corrupted, delete it.
@@ -519,6 +521,8 @@ internal partial class FileStorage<T> : IStorage<T>, IDisposable
 				}
 				return backup;
 			}
+
+			ct.ThrowIfCancellationRequested();
 
 			if (isGateAcquired)
 			{
