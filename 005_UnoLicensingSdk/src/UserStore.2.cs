@@ -194,6 +194,7 @@ internal sealed partial class UserStore : IUserStore, IDisposable
 		{
 			string access;
 			DateTimeOffset expiration;
+			var refresh = tokens.Value.Refresh;
 			// An access token counts only with a non-empty value. Otherwise the refresh token is
 			// exchanged for one.
 			if (tokens.Value.Access is { Value: { Length: > 0 } value } accessToken)
@@ -206,6 +207,7 @@ internal sealed partial class UserStore : IUserStore, IDisposable
 			{
 				access = result.AccessToken;
 				expiration = result.AccessTokenExpiration;
+				refresh = result.RefreshToken ?? tokens.Value.Refresh;
 			}
 			else
 			{
@@ -226,7 +228,7 @@ internal sealed partial class UserStore : IUserStore, IDisposable
 
 			// Snapshot in memory and persist under the gate, so they don't interleave with other writes or a
 			// token refresh.
-			await SetAndPersistAsync((userId, new UserAccessToken(access, expiration)), new(userId, tokens.Value.Refresh, tokens.Value.Identity, null), ct);
+			await SetAndPersistAsync((userId, new UserAccessToken(access, expiration)), new(userId, refresh, tokens.Value.Identity, null), ct);
 		}
 		else
 		{

@@ -112,4 +112,21 @@ public sealed class LicensingServiceTests(Servers servers) : IClassFixture<Serve
 		Assert.Null(await users.GetUserInfoAsync(localOnly: true, default));
 		Assert.False(File.Exists(config["LicensingSdkOptions:UserFile"]));
 	}
+
+	[Fact]
+	public async Task UserStore_SignedInWithARefreshTokenOnly_IsStillSignedInAtTheNextStart()
+	{
+		using var folder = new TempFolder();
+		var config = servers.Configuration(folder.Path);
+		var tokens = await servers.SignInAsync();
+		await using (var first = Host.Services(new Host()).AddUnoLicensingManager(config.GetSection("AuthServer"), config.GetSection("LicensingSdkOptions")).BuildServiceProvider())
+		{
+			await first.GetRequiredService<IUserStore>().SetAsync(tokens with { Access = null }, default);
+		}
+
+		await using var next = Host.Services(new Host())
+			.AddUnoLicensingManager(config.GetSection("AuthServer"), config.GetSection("LicensingSdkOptions"))
+			.BuildServiceProvider();
+		Assert.NotNull(await next.GetRequiredService<IUserStore>().GetAccessTokenAsync(default));
+	}
 }
