@@ -358,12 +358,12 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 			{
 				rootElement.Loading += (s, e) =>
 				{
-					_component_0.UpdateResourceBindings();
-					_component_1.UpdateResourceBindings();
-					_component_2.UpdateResourceBindings();
-					_component_3.UpdateResourceBindings();
-					_component_4.UpdateResourceBindings();
-					_component_5.UpdateResourceBindings();
+					_component_0?.UpdateResourceBindings();
+					_component_1?.UpdateResourceBindings();
+					_component_2?.UpdateResourceBindings();
+					_component_3?.UpdateResourceBindings();
+					_component_4?.UpdateResourceBindings();
+					_component_5?.UpdateResourceBindings();
 				};
 			}
 			if(rootTemplatedParent is DependencyObject ddRoot)
