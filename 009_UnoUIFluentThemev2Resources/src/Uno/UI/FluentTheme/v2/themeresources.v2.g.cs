@@ -184,6 +184,7 @@ namespace Uno.UI.FluentTheme.v2
 					{
 						// Begin Border.Name
 						{
+							__nameScope.RegisterName( "ThumbBorder", _);
 							__that.ThumbBorder = _;
 						}
 						// End Border.Name
