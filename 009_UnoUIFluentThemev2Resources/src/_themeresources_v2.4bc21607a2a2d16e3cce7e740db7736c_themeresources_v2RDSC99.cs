@@ -20,10 +20,10 @@ namespace Uno.UI.FluentTheme.v2.__Resources {
 		private partial class _themeresources_v2_4bc21607a2a2d16e3cce7e740db7736c_UnoUIFluentThemev2__Resources_themeresources_v2_4bc21607a2a2d16e3cce7e740db7736c_themeresources_v2RDSC99themeresources_v2RDSC161 {
 			internal sealed partial class ahe {
 				/// <summary>
-				/// Refreshes theme resources on the eight stored components, _component_0 through
-				/// _component_7, in capture order: the three title font setters, the title style,
-				/// the title content control, the header background grid, the header clipper and
-				/// the previous button. Each field is assigned only by its Apply method, so this
+				/// Refreshes theme resources on the ten stored components, _component_0 through
+				/// _component_9, in capture order: the three title font setters, the title style,
+				/// the title content control, the header background grid, the header clipper, the
+				/// previous button, the next button and the scroll viewer. Each field is assigned only by its Apply method, so this
 				/// acts on whatever those methods have captured.
 				/// </summary>
 				internal void UpdateComponentResourceBindings(global::Microsoft.UI.Xaml.FrameworkElement sender, object args) {
@@ -35,6 +35,8 @@ namespace Uno.UI.FluentTheme.v2.__Resources {
 					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings((global::Microsoft.UI.Xaml.DependencyObject)ums._component_5);
 					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings((global::Microsoft.UI.Xaml.DependencyObject)ums._component_6);
 					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings((global::Microsoft.UI.Xaml.DependencyObject)ums._component_7);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings((global::Microsoft.UI.Xaml.DependencyObject)ums._component_8);
+					global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings((global::Microsoft.UI.Xaml.DependencyObject)ums._component_9);
 				}
 			}
 		}
