@@ -183,6 +183,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 							// get that refresh.
 							nameScope.RegisterName("ContentPresenter", c4);
 							scopeOwner.ContentPresenter = c4;
+							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c4, 1);
 							c4.CreationComplete();
 						}
 					)
