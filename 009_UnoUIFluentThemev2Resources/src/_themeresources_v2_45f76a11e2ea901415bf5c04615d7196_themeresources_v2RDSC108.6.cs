@@ -361,7 +361,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 				// The path animates the Color of the Foreground brush, so it only has an effect
 				// while that Foreground is a SolidColorBrush; the colour is changed on the brush,
 				// not by replacing the brush.
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) animation, "(Microsoft.UI.Xaml.Controls:Panel.Foreground).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
+				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline) animation, "(Microsoft.UI.Xaml.Controls:ContentPresenter.Foreground).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			}
 		}
 	}
