@@ -117,10 +117,9 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 						{
 							new global::Microsoft.UI.Xaml.Shapes.Rectangle() { @IsParsing = true, Name = "HorizontalTrackRect", }.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply(_component_4 =>
 							{
-								// The track and both decrease rectangles take their fill from the
-								// same resource, so they show the same color unless one fill is
-								// changed on its own.
-								_component_4.@Fill = (Microsoft.UI.Xaml.Media.Brush)global::Uno.UI.FluentTheme.v2.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.SliderTrackValueFill;
+								// The track takes the track fill, while both decrease rectangles
+								// take the value fill, so the filled portion shows its own color.
+								_component_4.@Fill = (Microsoft.UI.Xaml.Media.Brush)global::Uno.UI.FluentTheme.v2.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.SliderTrackFill;
 							}
 							),
 							new global::Microsoft.UI.Xaml.Shapes.Rectangle() { @IsParsing = true, Name = "HorizontalDecreaseRect", }.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply(_component_5 =>
@@ -230,7 +229,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 						{
 							new global::Microsoft.UI.Xaml.Shapes.Rectangle() { @IsParsing = true, Name = "VerticalTrackRect", }.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply(_component_12 =>
 							{
-								_component_12.@Fill = (Microsoft.UI.Xaml.Media.Brush)global::Uno.UI.FluentTheme.v2.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.SliderTrackValueFill;
+								_component_12.@Fill = (Microsoft.UI.Xaml.Media.Brush)global::Uno.UI.FluentTheme.v2.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.SliderTrackFill;
 							}
 							),
 							new global::Microsoft.UI.Xaml.Shapes.Rectangle() { @IsParsing = true, Name = "VerticalDecreaseRect", }.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply(_component_13 =>
