@@ -55,6 +55,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 								// numbers, up to 59 on Root.
 								__that.Update_(__ResourceOwner_1, __that, 18, 1);
 								__that.Update_(__ResourceOwner_1, __that, 18, 2);
+								__that.Update_(__ResourceOwner_1, __that, 18, 3);
 								__that.Update_(__ResourceOwner_1, __that, 18, 4);
 								__that.Update_(__ResourceOwner_1, __that, 18, 5);
 								__that.Update_(__ResourceOwner_1, __that, 18, 6);
@@ -471,6 +472,7 @@ bindings.Update = () => {
 					element.RegisterBindings(() => bindings.Update(), __bindingsTracking);
 __bindingsTracking?.Add(bindings);
 
+				__nameScope.RegisterName(@"Root", element);
 				}) // Force parenthesis to format correctly
 			);
 
