@@ -238,17 +238,16 @@ _component_7=c8916;
 				fe.Loading += (s, e) =>
 				{
 					// Setter values resolved when Build ran are re-resolved here each time the
-					// root loads, so a theme change between builds is picked up. Every holder must
-					// be set by then; a setter whose visual state was never materialised leaves
-					// its holder empty and this call would fail on null.
+					// root loads, so a theme change between builds is picked up. A setter whose
+					// visual state was never materialised leaves its holder empty and is skipped.
 					this._component_0.UpdateResourceBindings();
-this._component_1.UpdateResourceBindings();
-this._component_2.UpdateResourceBindings();
-this._component_3.UpdateResourceBindings();
-this._component_4.UpdateResourceBindings();
-this._component_5.UpdateResourceBindings();
-this._component_6.UpdateResourceBindings();
-this._component_7.UpdateResourceBindings();
+this._component_1?.UpdateResourceBindings();
+this._component_2?.UpdateResourceBindings();
+this._component_3?.UpdateResourceBindings();
+this._component_4?.UpdateResourceBindings();
+this._component_5?.UpdateResourceBindings();
+this._component_6?.UpdateResourceBindings();
+this._component_7?.UpdateResourceBindings();
 				};
 			}
 			
