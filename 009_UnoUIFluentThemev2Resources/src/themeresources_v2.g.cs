@@ -89,7 +89,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
                 c6034.SetBinding(Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new Microsoft.UI.Xaml.Data.Binding { Path = "Padding", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft . UI . Xaml . Data . RelativeSourceMode . TemplatedParent } });
                 Microsoft.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(c6034, Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
                 Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(c6034, Microsoft.UI.Xaml.Controls.ScrollMode.Disabled);
-                Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c6034, Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+                Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c6034, Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
                 Microsoft.UI.Xaml.Controls.ScrollViewer.SetZoomMode(c6034, Microsoft.UI.Xaml.Controls.ZoomMode.Disabled);
                 global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c6034, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, (object) "ScrollViewerScrollBarlessTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.__ParseContext_);
                 Microsoft.UI.Xaml.Controls.ScrollViewer.SetBringIntoViewOnFocusChange(c6034, false);
