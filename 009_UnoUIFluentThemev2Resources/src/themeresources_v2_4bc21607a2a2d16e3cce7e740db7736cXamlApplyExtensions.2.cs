@@ -52,7 +52,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 	/// Pairs each template element with the handler that finishes its setup, so a build method can
 	/// create, configure and return the element in one expression.
 	/// </summary>
-	internal static class themeresources_v2_4bc21607a2a2d16e3cce7e740db7736cXamlApplyExtensions
+	internal static partial class themeresources_v2_4bc21607a2a2d16e3cce7e740db7736cXamlApplyExtensions
 	{
 		/// <summary>
 		/// One delegate type per element type, since each handler takes the concrete element rather
