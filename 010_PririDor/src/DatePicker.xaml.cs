@@ -318,8 +318,8 @@ namespace PririDor
 				{
 
 					__Entry12_8BackingField = new global::PririDor.Converters.FromNullToValueConverter(){
-						NotNullValue = "Visible",
-						NullValue = "Collapsed"
+						NotNullValue = "Collapsed",
+						NullValue = "Visible"
 					};
 					_Entry12_8Initialized = true;
 				}
