@@ -39,7 +39,10 @@ namespace PririDor
 					: new Thickness(-ExpandableMargin, 0, -ExpandableMargin, 0);
 			}
 
-			Part_Header.Visibility = VisibilityExtensions.Collapsed_Visible__ToVisibility(IsExpandable);
+			if(Part_Header != null)
+			{
+				Part_Header.Visibility = VisibilityExtensions.Collapsed_Visible__ToVisibility(IsExpandable);
+			}
 
 			if(Part_Sheet != null)
 			{
