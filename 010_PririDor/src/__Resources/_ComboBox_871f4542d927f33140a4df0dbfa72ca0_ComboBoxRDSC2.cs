@@ -207,7 +207,7 @@ namespace PririDor.__Resources
 											// cannot resolve, it falls back to Collapsed, so the
 											// placeholder stays hidden rather than overlapping
 											// content.
-											c37.SetBinding(Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (Windows.UI.Xaml.PropertyPath)"SelectedItem", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = (global::Windows.UI.Xaml.Data.IValueConverter)GlobalStaticResources.Entry10_1, TargetNullValue = (object) "Collapsed", FallbackValue = (object) "Collapsed", });
+											c37.SetBinding(Windows.UI.Xaml.UIElement.VisibilityProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (Windows.UI.Xaml.PropertyPath)"SelectedItem", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Converter = (global::Windows.UI.Xaml.Data.IValueConverter)GlobalStaticResources.Entry10_1, TargetNullValue = (object) "Visible", FallbackValue = (object) "Collapsed", });
 											c37.SetBinding(Windows.UI.Xaml.Controls.TextBlock.TextProperty, new global::Windows.UI.Xaml.Data.Binding() { Path = (Windows.UI.Xaml.PropertyPath)"PlaceholderText", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), });
 											// The style is applied before Foreground on purpose.
 											// The local Foreground value set next takes precedence
