@@ -65,15 +65,14 @@ namespace PririDor.__Resources
                     RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent)
                 });
             minimalSheetToggle.Style = GlobalStaticResources.Entry15_6;
-            // This OneTime binding copies IsExpanded only when the toggle is built. Later changes
-            // to IsExpanded on the templated parent do not flow back into IsChecked through this
-            // binding. The same holds for the other two toggles.
+            // This TwoWay binding keeps IsChecked and IsExpanded on the templated parent in step
+            // in both directions. The same holds for the other two toggles.
             minimalSheetToggle.SetBinding(ToggleButton.IsCheckedProperty,
                 new Binding
                 {
                     Path = new PropertyPath("IsExpanded"),
                     RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
-                    Mode = BindingMode.OneTime
+                    Mode = BindingMode.TwoWay
                 });
             minimalSheetToggle.CreationComplete();
             minimalSheetView.ElevatedContent = minimalSheetToggle;
@@ -127,7 +126,7 @@ namespace PririDor.__Resources
                 {
                     Path = new PropertyPath("IsExpanded"),
                     RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
-                    Mode = BindingMode.OneTime
+                    Mode = BindingMode.TwoWay
                 });
             collapsedSheetToggle.CreationComplete();
             collapsedSheetView.ElevatedContent = collapsedSheetToggle;
@@ -213,13 +212,13 @@ namespace PririDor.__Resources
                     Path = new PropertyPath("ExpandedHeaderContentTemplate"),
                     RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent)
                 });
-            // This toggle is bound OneTime to IsExpanded, like the collapsed toggles.
+            // This toggle is bound TwoWay to IsExpanded, like the collapsed toggles.
             headerToggle.SetBinding(ToggleButton.IsCheckedProperty,
                 new Binding
                 {
                     Path = new PropertyPath("IsExpanded"),
                     RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
-                    Mode = BindingMode.OneTime
+                    Mode = BindingMode.TwoWay
                 });
             headerToggle.Style = GlobalStaticResources.Entry15_6;
             headerToggle.CreationComplete();
