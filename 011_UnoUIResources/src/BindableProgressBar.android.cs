@@ -56,7 +56,7 @@ global::Android.Views.View rootView;
 						c5.SetBinding(
 							"Max", new Windows.UI.Xaml.Data.Binding()
 							{
-								Path = "Max",
+								Path = "Maximum",
 								RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 							}
 						);
