@@ -84,6 +84,7 @@ namespace Uno.UI.__Resources
 						// one is meant to be visible: Vertical starts Collapsed and Horizontal
 						// starts visible.
 						Name = "SliderContainer",
+						Background = new global::Windows.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Colors.Transparent),
 						Children =
 						{
 							global::Uno.UI.__Resources.Generic_ec4a70d9aad94242f139474b4035d7a6XamlApplyExtensions.Generic_ec4a70d9aad94242f139474b4035d7a6_XamlApply(new global::Windows.UI.Xaml.Controls.Grid()
