@@ -158,6 +158,7 @@ Generic_68f9ce2eef37673fd28e9960ab14dc60_XamlApply(
 IsParsing = true,
 						Name = "SliderContainer"
 						,
+Background = new global::Windows.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Colors.Transparent),
 Children =
 						{
 							
