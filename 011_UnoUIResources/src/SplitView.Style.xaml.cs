@@ -632,8 +632,8 @@ namespace Uno.UI.__Resources {
 					new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime = global::System.TimeSpan.FromTicks(0), Value = "Visible"}
 				}}, _c587 =>
 				{
-					// The closed compact-right state sets no Clip. The RightClip applied during
-					// the closing transition ends when that transition ends.
+					// The closed compact-right state keeps the RightClip that the closing
+					// transition applies, so only the compact strip shows once it ends.
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_c587, "PaneRoot");global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(_c587, _PaneRootSubject);global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_c587, "Visibility");
 				}
 				),Generic_ec4a70d9aad94242f139474b4035d7a6XamlApplyExtensions.Generic_ec4a70d9aad94242f139474b4035d7a6_XamlApply(new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames  {KeyFrames = 
@@ -652,6 +652,18 @@ namespace Uno.UI.__Resources {
 				}}, _c591 =>
 				{
 					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_c591, "PaneRoot");global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(_c591, _PaneRootSubject);global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_c591, "HorizontalAlignment");
+				}
+				),Generic_ec4a70d9aad94242f139474b4035d7a6XamlApplyExtensions.Generic_ec4a70d9aad94242f139474b4035d7a6_XamlApply(new global::Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames  {KeyFrames =
+				{
+					Generic_ec4a70d9aad94242f139474b4035d7a6XamlApplyExtensions.Generic_ec4a70d9aad94242f139474b4035d7a6_XamlApply(new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime = global::System.TimeSpan.FromTicks(0)}, _c580 =>
+					{
+						 _c580.SetBinding(global::Windows.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, new global::Windows.UI.Xaml.Data.Binding { Path = (global::Windows.UI.Xaml.PropertyPath) "TemplateSettings.RightClip", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });;
+					}
+					)
+				}}, _c593 =>
+				{
+					global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_c593, "Clip");
+					 global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_c593, "PaneRoot"); global::Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget(_c593, _PaneRootSubject);
 				}
 				)
 			}
