@@ -219,7 +219,7 @@ namespace Uno.UI.__Resources
 										new global::Windows.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 										{
 											KeyTime = global::System.TimeSpan.FromTicks(0), 
-											Value = "Grey"
+											Value = "Gray"
 										}
 
 									}, 
