@@ -49,7 +49,7 @@ namespace Uno.UI.__Resources
 			c1.SetBinding("Indeterminate", new global::Windows.UI.Xaml.Data.Binding{Path="IsIndeterminate", RelativeSource= new Windows.UI.Xaml.Data.RelativeSource { Mode = Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 			// Progress follows the parent's ActualValue, not its Value.
 			c1.SetBinding("Progress", new global::Windows.UI.Xaml.Data.Binding{Path="ActualValue", RelativeSource= new Windows.UI.Xaml.Data.RelativeSource { Mode = Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
-			c1.SetBinding("Max", new global::Windows.UI.Xaml.Data.Binding{Path="Max", RelativeSource= new Windows.UI.Xaml.Data.RelativeSource { Mode = Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
+			c1.SetBinding("Max", new global::Windows.UI.Xaml.Data.Binding{Path="Maximum", RelativeSource= new Windows.UI.Xaml.Data.RelativeSource { Mode = Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 			c1.SetBinding("Foreground", new global::Windows.UI.Xaml.Data.Binding{Path="Foreground", RelativeSource= new Windows.UI.Xaml.Data.RelativeSource { Mode = Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
 			}));
 			// The scope goes on the outer Grid, not on the progress bar inside it.
