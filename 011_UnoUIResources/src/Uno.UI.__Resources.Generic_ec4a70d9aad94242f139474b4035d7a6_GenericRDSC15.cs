@@ -1010,7 +1010,7 @@ namespace Uno.UI.__Resources
                             (Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => {
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "CheckGlyph");
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((Windows.UI.Xaml.Media.Animation.Timeline)animation, _CheckGlyphSubject);
-                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Glyph");
+                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Text");
                                 return;
                             }
                             ))
@@ -1141,7 +1141,7 @@ namespace Uno.UI.__Resources
                             (Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => {
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "CheckGlyph");
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((Windows.UI.Xaml.Media.Animation.Timeline)animation, _CheckGlyphSubject);
-                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Glyph");
+                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Text");
                                 return;
                             }
                             ))
@@ -1269,7 +1269,7 @@ namespace Uno.UI.__Resources
                             (Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => {
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "CheckGlyph");
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((Windows.UI.Xaml.Media.Animation.Timeline)animation, _CheckGlyphSubject);
-                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Glyph");
+                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Text");
                                 return;
                             }
                             ))
@@ -1421,7 +1421,7 @@ namespace Uno.UI.__Resources
                             (Windows.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) => {
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "CheckGlyph");
                                 Windows.UI.Xaml.Media.Animation.Storyboard.SetTarget((Windows.UI.Xaml.Media.Animation.Timeline)animation, _CheckGlyphSubject);
-                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Glyph");
+                                Windows.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Text");
                                 return;
                             }
                             ))
