@@ -408,10 +408,9 @@ namespace Uno.UI.__Resources
 					// are the owning control's names. The path on each side must keep its own
 					// platform's spelling.
 					__that_Control_2.SetBinding("Text", new global::Windows.UI.Xaml.Data.Binding{Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					// Checked follows the templated parent's IsChecked. This binding does not set
-					// TwoWay, so a tap on the native box only changes the owning control's
-					// IsChecked if something else writes the value back.
-					__that_Control_2.SetBinding("Checked", new global::Windows.UI.Xaml.Data.Binding{Path = "IsChecked", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+					// Checked is kept in both directions with the templated parent's IsChecked,
+					// so a tap on the native box updates the owning control's IsChecked.
+					__that_Control_2.SetBinding("Checked", new global::Windows.UI.Xaml.Data.Binding{Path = "IsChecked", Mode=global::Windows.UI.Xaml.Data.BindingMode.TwoWay, RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					// The native Enabled value is overwritten whenever the templated parent's
 					// IsEnabled changes. Any value set on the native box directly lasts only until
 					// that update.
@@ -439,9 +438,9 @@ namespace Uno.UI.__Resources
 				__that_Control_3 =>
 				{
 					__that_Control_3.SetBinding("Text", new global::Windows.UI.Xaml.Data.Binding{Path = "Content", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
-					// This uses the same one-direction Checked binding as the check box template.
+					// This uses the same two-way Checked binding as the check box template.
 					// Group exclusivity between radio buttons is not handled in this template.
-					__that_Control_3.SetBinding("Checked", new global::Windows.UI.Xaml.Data.Binding{Path = "IsChecked", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+					__that_Control_3.SetBinding("Checked", new global::Windows.UI.Xaml.Data.Binding{Path = "IsChecked", Mode=global::Windows.UI.Xaml.Data.BindingMode.TwoWay, RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					__that_Control_3.SetBinding("Enabled", new global::Windows.UI.Xaml.Data.Binding{Path = "IsEnabled", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				});
 			var __rootInstance_Nested = __rootInstance;
@@ -481,7 +480,7 @@ namespace Uno.UI.__Resources
 				new global::Uno.UI.Controls.BindableSwitch (),
 				__that_Control_5 =>
 				{
-					// This is the only binding here with Mode TwoWay. When the native switch is
+					// Like the Checked bindings above, this one is TwoWay. When the native switch is
 					// toggled, the new Checked value is written back to the templated parent's
 					// IsOn, so the owning control stays in sync. The other bindings use the
 					// default mode, so changes flow only from the templated parent to the native
