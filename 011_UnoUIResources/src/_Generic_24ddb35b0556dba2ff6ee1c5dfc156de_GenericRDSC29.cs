@@ -463,7 +463,7 @@ namespace Uno.UI.__Resources
 										{
 											IsParsing = true,
 											Name = "HeaderContentPresenter",
-											Opacity = 0,
+											Visibility = Windows.UI.Xaml.Visibility.Collapsed,
 											IsHitTestVisible = false,
 										}
 										, delegate(global::Windows.UI.Xaml.Controls.ContentPresenter instance_8644)
