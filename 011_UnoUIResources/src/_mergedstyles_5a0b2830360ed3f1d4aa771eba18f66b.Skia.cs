@@ -50,7 +50,7 @@ namespace Uno.UI.__Resources
 			/// Builds the header presenter collapsed. Some other code has to make it visible before
 			/// a header shows. IsParsing stays true until CreationComplete runs at the end of lne.
 			/// </summary>
-			internal global::Android.Views.View lnd()
+			internal global::Microsoft.UI.Xaml.UIElement lnd()
 			{
 				return mergedstyles_5a0b2830360ed3f1d4aa771eba18f66bXamlApplyExtensions.mergedstyles_5a0b2830360ed3f1d4aa771eba18f66b_XamlApply(new Microsoft.UI.Xaml.Controls.ContentPresenter
 				{
