@@ -140,6 +140,7 @@ namespace Uno.UI.__Resources
 			{
 				nameScope.RegisterName("HorizontalLargeDecrease", __that);
 				this.HorizontalLargeDecrease = __that;
+				Microsoft.UI.Xaml.Controls.Grid.SetColumn(__that, 1);
 				_component_2 = __that;
 				__that.CreationComplete();
 			}
@@ -178,6 +179,7 @@ namespace Uno.UI.__Resources
 			{
 				nameScope.RegisterName("HorizontalThumb", __that);
 				this.HorizontalThumb = __that;
+				Microsoft.UI.Xaml.Controls.Grid.SetColumn(__that, 2);
 				_component_3 = __that;
 				__that.CreationComplete();
 			}
@@ -198,6 +200,7 @@ namespace Uno.UI.__Resources
 			{
 				nameScope.RegisterName("HorizontalLargeIncrease", __that);
 				this.HorizontalLargeIncrease = __that;
+				Microsoft.UI.Xaml.Controls.Grid.SetColumn(__that, 3);
 				_component_4 = __that;
 				__that.CreationComplete();
 			}
@@ -220,6 +223,10 @@ namespace Uno.UI.__Resources
 			{
 				nameScope.RegisterName("HorizontalSmallIncrease", __that);
 				this.HorizontalSmallIncrease = __that;
+				Microsoft.UI.Xaml.Controls.Grid.SetColumn(__that, 4);
+				ResourceResolverSingleton.Instance.ApplyResource(__that, Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, "ScrollBarSize", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedstyles_b49bbf566d0ea832d41f47417aae0dc3.Instance.__ParseContext_);
+				ResourceResolverSingleton.Instance.ApplyResource(__that, Microsoft.UI.Xaml.Controls.Control.TemplateProperty, "XamlDefaultScrollBar_HorizontalIncrementTemplate", false, false, GlobalStaticResources.ResourceDictionarySingleton__mergedstyles_b49bbf566d0ea832d41f47417aae0dc3.Instance.__ParseContext_);
+				ResourceResolverSingleton.Instance.ApplyResource(__that, Microsoft.UI.Xaml.FrameworkElement.WidthProperty, "ScrollBarSize", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedstyles_b49bbf566d0ea832d41f47417aae0dc3.Instance.__ParseContext_);
 				_component_5 = __that;
 				__that.CreationComplete();
 			}
