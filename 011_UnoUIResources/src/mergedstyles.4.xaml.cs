@@ -100,7 +100,13 @@ namespace Uno.UI.__Resources
  );
 								c5103.CreationComplete();
 							}),
-							global::mergedstyles_5a0b2830360ed3f1d4aa771eba18f66bXamlApplyExtensions.mergedstyles_5a0b2830360ed3f1d4aa771eba18f66b_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(() => HCPaneBorder)
+							global::mergedstyles_5a0b2830360ed3f1d4aa771eba18f66bXamlApplyExtensions.mergedstyles_5a0b2830360ed3f1d4aa771eba18f66b_XamlApply(new global::Microsoft.UI.Xaml.ElementStub(() => global::mergedstyles_5a0b2830360ed3f1d4aa771eba18f66bXamlApplyExtensions.mergedstyles_5a0b2830360ed3f1d4aa771eba18f66b_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
+							{IsParsing = true, Name = "HCPaneBorder", Width = 1d, HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Right}, c5104 => {
+								_HCPaneBorderSubject.ElementInstance = c5104;
+								_component_0 = c5104;
+								ResourceResolverSingleton.Instance.ApplyResource(c5104, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "SystemControlForegroundTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+								c5104.CreationComplete();
+							}))
 , __owner => {
 								_HCPaneBorderSubject.ElementInstance = __owner;
 								__owner.CreationComplete();
