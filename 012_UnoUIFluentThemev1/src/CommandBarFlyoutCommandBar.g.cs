@@ -201,11 +201,11 @@ namespace Uno.UI.FluentTheme.v1
 					/* HORIZONTAL SCROLL MODE */
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollModeProperty, (object)global::Microsoft.UI.Xaml.Controls.ScrollMode.Disabled),
 					/* HORIZONTAL SCROLL BAR VISIBILITY */
-					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, (object)global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto),
+					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, (object)global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled),
 					/* VERTICAL SCROLL MODE */
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollModeProperty, (object)global::Microsoft.UI.Xaml.Controls.ScrollMode.Auto),
 					/* VERTICAL SCROLL BAR VISIBILITY */
-					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, (object)global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled),
+					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, (object)global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto),
 					/* ZOOM MODE */
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.ZoomModeProperty, (object)global::Microsoft.UI.Xaml.Controls.ZoomMode.Disabled),
 					/* ALLOW FOCUS ON INTERACTION */
