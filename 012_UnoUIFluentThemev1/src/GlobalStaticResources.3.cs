@@ -177,15 +177,15 @@ namespace Uno.UI.FluentTheme.v1
 				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollModeProperty, global::Microsoft.UI.Xaml.Controls.ScrollMode.Auto));
 				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollModeProperty, global::Microsoft.UI.Xaml.Controls.ScrollMode.Auto));
 				// Disabled differs from Hidden: in WinUI, Disabled turns scrolling off in that
-				// direction, while Hidden only hides the bar. Here both directions are Disabled
-				// even though the scroll modes above are Auto.
-				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled));
-				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled));
+				// direction, while Hidden only hides the bar. Here both directions are Hidden, so
+				// content still scrolls with the Auto scroll modes above.
+				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Hidden));
+				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Hidden));
 				// Setting this to false gives immediate rather than deferred scrolling.
 				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.IsDeferredScrollingEnabledProperty, false));
-				// With NoWrap, each paragraph stays on one line unless something else changes this
-				// value.
-				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.RichEditBox.TextWrappingProperty, global::Microsoft.UI.Xaml.TextWrapping.NoWrap));
+				// With Wrap, each paragraph wraps at the box width unless something else changes
+				// this value.
+				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.RichEditBox.TextWrappingProperty, global::Microsoft.UI.Xaml.TextWrapping.Wrap));
 				// The selection flyout is not passed through ApplyThemeResourceUpdateValues, as in
 				// Get_28.
 				__rootInstance.Setters.Add(( global::Microsoft.UI.Xaml.SetterBase)global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.RichEditBox.SelectionFlyoutProperty, @"TextControlCommandBarSelectionFlyout", __ParseContext_, default(global::Microsoft.UI.Xaml.Controls.Primitives.FlyoutBase)));
