@@ -171,9 +171,9 @@ namespace Uno.UI.FluentTheme.v1
 				// Horizontal scrolling is disabled and vertical scrolling enabled, so long menus
 				// scroll up and down while item widths are limited by MaxWidth.
 				__style.Setters.Add(new Microsoft.UI.Xaml.Setter(Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollModeProperty, Microsoft.UI.Xaml.Controls.ScrollMode.Disabled));
-				__style.Setters.Add(new Microsoft.UI.Xaml.Setter(Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto));
+				__style.Setters.Add(new Microsoft.UI.Xaml.Setter(Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled));
 				__style.Setters.Add(new Microsoft.UI.Xaml.Setter(Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollModeProperty, Microsoft.UI.Xaml.Controls.ScrollMode.Auto));
-				__style.Setters.Add(new Microsoft.UI.Xaml.Setter(Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled));
+				__style.Setters.Add(new Microsoft.UI.Xaml.Setter(Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto));
 				__style.Setters.Add(new Microsoft.UI.Xaml.Setter(Microsoft.UI.Xaml.Controls.ScrollViewer.ZoomModeProperty, Microsoft.UI.Xaml.Controls.ZoomMode.Disabled));
 				// AllowFocusOnInteraction false keeps a pointer click on the presenter from
 				// pulling focus off the element that opened it.
