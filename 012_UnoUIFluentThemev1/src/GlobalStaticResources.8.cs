@@ -191,7 +191,7 @@ public sealed partial class GlobalStaticResources
 		/// Default FlyoutPresenter style. Its size limits come from the theme keys
 		/// FlyoutThemeMinWidth, FlyoutThemeMaxWidth, FlyoutThemeMinHeight and FlyoutThemeMaxHeight,
 		/// and each has a fallback of 0 when its key does not resolve. Scroll mode is Auto on both
-		/// axes while both scroll bars are Disabled, and zoom is off. Corner radius uses
+		/// axes, the horizontal scroll bar is Disabled, the vertical one is Auto, and zoom is off. Corner radius uses
 		/// OverlayCornerRadius rather than ControlCornerRadius, so pop-ups can round differently
 		/// from inline controls.
 		/// </summary>
@@ -217,7 +217,7 @@ public sealed partial class GlobalStaticResources
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollModeProperty, global::Microsoft.UI.Xaml.Controls.ScrollMode.Auto), 
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled), 
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollModeProperty, global::Microsoft.UI.Xaml.Controls.ScrollMode.Auto), 
-					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled), 
+					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto), 
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.ScrollViewer.ZoomModeProperty, global::Microsoft.UI.Xaml.Controls.ZoomMode.Disabled), 
 					global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(global::Uno.UI.Helpers.Xaml.SetterHelper.GetPropertySetterWithResourceValue(global::Microsoft.UI.Xaml.Controls.Control.CornerRadiusProperty, "OverlayCornerRadius", __ParseContext_, default(global::Microsoft.UI.Xaml.CornerRadius)), "OverlayCornerRadius", __ParseContext_, true, false), 
 					new global::Microsoft.UI.Xaml.Setter(global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, __ResourceOwner_148, new global::Microsoft.UI.Xaml.SetterValueProviderHandlerWithOwner((object __ResourceOwner_149) => new global::Microsoft.UI.Xaml.Controls.ControlTemplate(__ResourceOwner_149, new global::Microsoft.UI.Xaml.FrameworkTemplateBuilder(__owner => new global::Uno.UI.FluentTheme.v1.__Resources._themeresources_v1_875a6ad88c2f8a2152c8ce093f8c102d_themeresources_v1RDSC57().Build(__owner))))), 
