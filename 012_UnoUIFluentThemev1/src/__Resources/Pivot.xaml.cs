@@ -332,7 +332,7 @@ namespace Uno.UI.FluentTheme.v1.__Resources
 				// The glyph size is fixed at 12 and is centred in the Border, so it stays in the
 				// middle whatever size the Border is given.
 				arrow.FontSize = 12.0;
-				arrow.Glyph = "\ue0E2";
+				arrow.Glyph = "\ue0E3";
 				arrow.HorizontalAlignment = HorizontalAlignment.Center;
 				arrow.VerticalAlignment = VerticalAlignment.Center;
 				// The arrow is mirrored in right-to-left layouts, so "next" still points in the
