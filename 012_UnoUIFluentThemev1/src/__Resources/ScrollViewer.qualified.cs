@@ -17,7 +17,7 @@ namespace Uno.UI.FluentTheme.v1.__Resources
 		/// <summary>
 		/// Backing store for _component_0. The other three components are plain auto-properties.
 		/// </summary>
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder;
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 		/// <summary>
 		/// _component_0 through _component_3 hold the same four buttons as the named properties, in
 		/// this order: previous-horizontal, next-horizontal, previous-vertical, next-vertical. The
