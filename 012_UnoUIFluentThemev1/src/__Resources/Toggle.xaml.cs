@@ -125,6 +125,7 @@ internal partial class _themeresources_v1_97762d01215702a8af845279714515f0_theme
 			// _component_3 holds the inner switch grid that contains the track, knob, thumb and
 			// content presenters.
 			_component_3 = _Self;
+			global::Windows.UI.Xaml.Controls.Grid.SetRow(_Self, 1);
 		})}}, _Self =>
 		{
 		});
