@@ -53,6 +53,7 @@ namespace Uno.UI.__Resources
 				{
 					IsParsing = true,
 					Name = "SliderContainer",
+					Background = new global::Windows.UI.Xaml.Media.SolidColorBrush(global::Windows.UI.Colors.Transparent),
 					Children = {
 						new global::Windows.UI.Xaml.Controls.Grid()
 						{
