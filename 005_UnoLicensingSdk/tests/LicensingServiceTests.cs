@@ -119,7 +119,9 @@ public sealed class LicensingServiceTests(Servers servers) : IClassFixture<Serve
 		using var folder = new TempFolder();
 		var config = servers.Configuration(folder.Path);
 		var tokens = await servers.SignInAsync();
-		await using (var first = Host.Services(new Host()).AddUnoLicensingManager(config.GetSection("AuthServer"), config.GetSection("LicensingSdkOptions")).BuildServiceProvider())
+		await using (var first = Host.Services(new Host())
+			.AddUnoLicensingManager(config.GetSection("AuthServer"), config.GetSection("LicensingSdkOptions"))
+			.BuildServiceProvider())
 		{
 			await first.GetRequiredService<IUserStore>().SetAsync(tokens with { Access = null }, default);
 		}
