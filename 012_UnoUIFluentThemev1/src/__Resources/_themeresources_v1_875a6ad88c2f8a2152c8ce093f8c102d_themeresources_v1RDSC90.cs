@@ -109,10 +109,10 @@ namespace Uno.UI.FluentTheme.v1.__Resources
 				// dictionary's parse context, so changing the key strings breaks the lookup rather
 				// than failing at compile time.
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c5580, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, @"RadioButtonOuterEllipseStroke", isThemeResourceExtension: true, isHotReloadSupported: false, global::Uno.UI.FluentTheme.v1.__Resources.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v1_875a6ad88c2f8a2152c8ce093f8c102d.Instance.__ParseContext_);
-				// The fill is applied with isThemeResourceExtension false, unlike the stroke and
-				// thickness. It is resolved as a static resource, so it may not follow a later
+				// The fill is applied with isThemeResourceExtension true, like the stroke and
+				// thickness. It is resolved as a theme resource, so it follows a later
 				// theme switch the way the other brushes do.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c5580, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, @"RadioButtonOuterEllipseFill", isThemeResourceExtension: false, isHotReloadSupported: false, global::Uno.UI.FluentTheme.v1.__Resources.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v1_875a6ad88c2f8a2152c8ce093f8c102d.Instance.__ParseContext_);
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c5580, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, @"RadioButtonOuterEllipseFill", isThemeResourceExtension: true, isHotReloadSupported: false, global::Uno.UI.FluentTheme.v1.__Resources.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v1_875a6ad88c2f8a2152c8ce093f8c102d.Instance.__ParseContext_);
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c5580, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeThicknessProperty, @"RadioButtonBorderThemeThickness", isThemeResourceExtension: true, isHotReloadSupported: false, global::Uno.UI.FluentTheme.v1.__Resources.GlobalStaticResources.ResourceDictionarySingleton__themeresources_v1_875a6ad88c2f8a2152c8ce093f8c102d.Instance.__ParseContext_);
 				// _component_0 holds a second reference to the same ring. The name-based field and
 				// the numbered component slot must point at one object.
