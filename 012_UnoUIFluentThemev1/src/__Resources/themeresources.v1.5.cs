@@ -173,7 +173,7 @@ namespace Uno.UI.FluentTheme.v1.__Resources
                 // Vertical scrolling is turned off, so item content cannot drag the whole item
                 // area up or down.
                 global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(c5258, global::Microsoft.UI.Xaml.Controls.ScrollMode.Disabled);
-                global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c5258, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+                global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c5258, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
                 global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetZoomMode(c5258, global::Microsoft.UI.Xaml.Controls.ZoomMode.Disabled);
                 // The scroll-bar-less template is a StaticResource, resolved once rather than on
                 // theme change.
