@@ -567,7 +567,7 @@ namespace Uno.UI.FluentTheme.v1.__Resources
 					// The stroke brush comes from the templated parent one way. Changing the
 					// parent's CheckedStrokeColor recolours the box, but nothing set on the box
 					// flows back to the control.
-					c2369.SetBinding(global::Windows.UI.Xaml.Controls.Control.BorderBrushProperty, new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Path = new global::Windows.UI.Xaml.PropertyPath(@"(local:CheckBox.CheckedStrokeColor)"), RelativeSource = global::Windows.UI.Xaml.Data.RelativeSource.TemplatedParent});
+					c2369.SetBinding(global::Windows.UI.Xaml.Shapes.Shape.StrokeProperty, new global::Windows.UI.Xaml.Data.Binding { Mode = global::Windows.UI.Xaml.Data.BindingMode.OneWay, Path = new global::Windows.UI.Xaml.PropertyPath(@"(local:CheckBox.CheckedStrokeColor)"), RelativeSource = global::Windows.UI.Xaml.Data.RelativeSource.TemplatedParent});
 				}
 			}));
 			global::Windows.UI.Xaml.Controls.UIElementCollection __Grid_2_Children_1 = __Grid_2.Children;
@@ -609,6 +609,7 @@ namespace Uno.UI.FluentTheme.v1.__Resources
 			// Wrap lets long content flow onto more lines instead of being cut off. That is why
 			// the box row is pinned to the top rather than centred.
 			__ContentPresenter_1.TextWrapping = global::Windows.UI.Xaml.TextWrapping.Wrap;
+			global::Windows.UI.Xaml.Controls.Grid.SetColumn(__ContentPresenter_1, 1);
 			__Grid_1_Children_1.Add(global::Uno.UI.FluentTheme.v1.__Resources.themeresources_v1_97762d01215702a8af845279714515f0XamlApplyExtensions.themeresources_v1_97762d01215702a8af845279714515f0_XamlApply(__ContentPresenter_1, (c3397) =>
 			{
 				{
