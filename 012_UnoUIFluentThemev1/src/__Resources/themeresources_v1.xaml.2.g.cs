@@ -34,6 +34,7 @@ namespace Uno.UI.FluentTheme.v1.__Resources
 				{
 					nameScope.RegisterName("ContentPresenter", instance);
 					ContentPresenter = instance;
+					instance.CreationComplete();
 				});
 				if (global_Microsoft_UI_Xaml_Controls_ContentPresenter_2 is Microsoft.UI.Xaml.FrameworkElement loading_Microsoft_UI_Xaml_Controls_ContentPresenter_2)
 				{
