@@ -111,6 +111,7 @@ namespace Uno.UI.FluentTheme.__Resources
 					// Only one group is attached, so the three states are mutually exclusive and
 					// the control is in at most one of them at a time.
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(c4885, new[] { this.CommonStates });
+					c4885.CreationComplete();
 				}));
 				// The pattern match skips the scope and reference steps when the root is not a
 				// DependencyObject.
