@@ -23,9 +23,9 @@ namespace Uno.UI.FluentTheme.__Resources
 				);
 			var __g_ = new global::Uno.UI.FluentTheme.__Resources.GeneratedDictionary_36a96053e6def867b80990b62300b8f2()
 			{
-				// HighContrast gets a 1.0 height while Light and defaultv2 use 2.0.
+				// HighContrast gets a 1.0 height while Light and Default use 2.0.
 				ThemeDictionaries = {
-						{"defaultv2", new global::Windows.UI.Xaml.ResourceDictionary()
+						{"Default", new global::Windows.UI.Xaml.ResourceDictionary()
 						{
 							{"MenuFlyoutSeparatorThemeHeight", 2.0}
 						}
