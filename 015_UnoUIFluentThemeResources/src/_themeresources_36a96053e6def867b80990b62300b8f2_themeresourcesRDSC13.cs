@@ -1125,7 +1125,7 @@ namespace Uno.UI.FluentTheme.__Resources
 									// keeps MaxWidth 0 in this state because only CompactErrors
 									// widens it. If ErrorPresenter stayed there it would have no
 									// width at all. The presenter moves to row 2 starting at
-									// column 2, and DescriptionPresenter is collapsed while the
+									// column 1, and DescriptionPresenter is collapsed while the
 									// inline errors show. The parenthesized
 									// "(namespace:Type.Property)" paths name attached Grid
 									// properties. A plain "Grid.Row" would be looked up as a
@@ -1137,7 +1137,7 @@ namespace Uno.UI.FluentTheme.__Resources
 										// Create instance of Setter
 										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ErrorPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Row)"), "2"),
 										// Create instance of Setter
-										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ErrorPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Column)"), "2"),
+										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ErrorPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.Column)"), "1"),
 										// Create instance of Setter
 										new global::Windows.UI.Xaml.Setter(new global::Windows.UI.Xaml.TargetPropertyPath(this._ErrorPresenterSubject, (global::Windows.UI.Xaml.PropertyPath)"(Windows.UI.Xaml.Controls:Grid.ColumnSpan)"), "3"),
 										// Create instance of Setter
