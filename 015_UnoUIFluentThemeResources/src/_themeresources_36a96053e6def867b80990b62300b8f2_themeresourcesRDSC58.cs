@@ -321,11 +321,9 @@ namespace Uno.UI.FluentTheme.__Resources
 						__rootInstance,
 						delegate(global::Windows.UI.Xaml.Controls.Border instance)
 						{
-							// Root has no CreationComplete call in this delegate, unlike the other
-							// elements. Any change that relies on that call for the Border should
-							// take this into account.
 							nameScope.RegisterName("Root", instance);
 							Root = instance;
+							instance.CreationComplete();
 						}
 					);
 				var __rootInstanceDepObject = rootView as global::Windows.UI.Xaml.DependencyObject;
