@@ -384,7 +384,7 @@ namespace Uno.UI.FluentTheme.__Resources
 								__that.ScrollViewer=c5590;c5590.SetBinding(global::Windows.UI.Xaml.FrameworkElement.MarginProperty, new Windows.UI.Xaml.Data.Binding("Padding"){RelativeSource = new Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 								global::Windows.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(c5590, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
 								global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(c5590, global::Windows.UI.Xaml.Controls.ScrollMode.Disabled);
-								global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c5590, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+								global::Windows.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c5590, global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
 								global::Windows.UI.Xaml.Controls.ScrollViewer.SetZoomMode(c5590, global::Windows.UI.Xaml.Controls.ZoomMode.Disabled);
 								// The scroll-bar-less template, together with the hidden
 								// horizontal bar, means a swipe shows no scroll indicator.
