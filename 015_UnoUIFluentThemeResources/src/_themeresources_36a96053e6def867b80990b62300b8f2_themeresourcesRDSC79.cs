@@ -149,10 +149,9 @@ namespace Uno.UI.FluentTheme.__Resources
 			// _OuterEllipseSubject gains the instance that the PointerOver, Pressed, Disabled and
 			// Checked animations target.
 			OuterEllipse = c5913;
-			// Stroke and thickness are theme resources and follow theme changes. Fill is applied
-			// with isThemeResourceExtension false, so it is resolved as a static resource.
+			// Stroke, fill and thickness are theme resources and follow theme changes.
 			global::Uno.UI.FluentTheme.__Resources.ResourceResolver.ApplyResource(c5913, global::Windows.UI.Xaml.Shapes.Shape.StrokeProperty, "RadioButtonOuterEllipseStroke", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
-			global::Uno.UI.FluentTheme.__Resources.ResourceResolver.ApplyResource(c5913, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "RadioButtonOuterEllipseFill", isThemeResourceExtension: false, context: GlobalStaticResources.__ParseContext_);
+			global::Uno.UI.FluentTheme.__Resources.ResourceResolver.ApplyResource(c5913, global::Windows.UI.Xaml.Shapes.Shape.FillProperty, "RadioButtonOuterEllipseFill", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
 			global::Uno.UI.FluentTheme.__Resources.ResourceResolver.ApplyResource(c5913, global::Windows.UI.Xaml.Shapes.Shape.StrokeThicknessProperty, "RadioButtonBorderThemeThickness", isThemeResourceExtension: true, context: GlobalStaticResources.__ParseContext_);
 			c5913.CreationComplete();
 			}));
