@@ -23,8 +23,8 @@ namespace Uno.UI.FluentTheme.__Resources
 			// inside it.
 			component_ContentPresenter_C6740.BackgroundSizing = global::Windows.UI.Xaml.Controls.BackgroundSizing.OuterBorderEdge;
 			((global::Windows.UI.Xaml.FrameworkElement)component_ContentPresenter_C6740).MaxWidth = (double)320;
-			// Content wider than the 320 cap stays on one line instead of wrapping.
-			component_ContentPresenter_C6740.TextWrapping = global::Windows.UI.Xaml.TextWrapping.NoWrap;
+			// Content wider than the 320 cap wraps onto further lines.
+			component_ContentPresenter_C6740.TextWrapping = global::Windows.UI.Xaml.TextWrapping.Wrap;
 			// The fade animations find their target through this registration, so this name must
 			// match their TargetName.
 			nameScope.RegisterName("LayoutRoot", component_ContentPresenter_C6740);
