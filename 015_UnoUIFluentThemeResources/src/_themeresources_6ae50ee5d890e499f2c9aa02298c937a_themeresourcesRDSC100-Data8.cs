@@ -20,7 +20,7 @@ namespace Uno.UI.FluentTheme.__Resources
 					(c6426 as global::Uno.UI.Controls.BindableView).SetBinding(global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 					(c6426 as global::Uno.UI.Controls.BindableView).SetBinding(global::Microsoft.UI.Xaml.Shapes.Rectangle.RadiusXProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)"CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 						, Converter = 
-						ResourceResolverSingleton.Instance.ResolveResourceStatic("TopLeftCornerRadiusDoubleValueConverter8x", out var xaml5, GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_) ? xaml5 as global::Microsoft.UI.Xaml.Data.IValueConverter : null
+						ResourceResolverSingleton.Instance.ResolveResourceStatic("TopLeftCornerRadiusDoubleValueConverter", out var xaml5, GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_) ? xaml5 as global::Microsoft.UI.Xaml.Data.IValueConverter : null
 					});
 					(c6426 as global::Uno.UI.Controls.BindableView).SetBinding(global::Microsoft.UI.Xaml.Shapes.Rectangle.RadiusYProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)"CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 						, Converter = 
