@@ -63,7 +63,7 @@ namespace Uno.UI.FluentTheme.__Resources
 					radiusYBinding.RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent);
 					// Vertical radius uses a different converter key from the horizontal one, so
 					// RadiusX and RadiusY can differ for the same CornerRadius.
-					radiusYBinding.Converter = ResourceResolverSingleton.Instance.ResolveResourceStatic("BottomRightCornerRadiusDoubleValueConverter8x", out radiusYConverter, global::Uno.UI.FluentTheme.GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_)
+					radiusYBinding.Converter = ResourceResolverSingleton.Instance.ResolveResourceStatic("BottomRightCornerRadiusDoubleValueConverter", out radiusYConverter, global::Uno.UI.FluentTheme.GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_)
 						? radiusYConverter as global::Microsoft.UI.Xaml.Data.IValueConverter
 						: null;
 					((global::Uno.UI.Controls.BindableView)thumbVisual).SetBinding(global::Microsoft.UI.Xaml.Shapes.Rectangle.RadiusYProperty, radiusYBinding);
