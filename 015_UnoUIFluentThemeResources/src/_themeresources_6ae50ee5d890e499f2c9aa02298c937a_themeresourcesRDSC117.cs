@@ -37,7 +37,7 @@ namespace Uno.UI.FluentTheme.__Resources
 					Name = "LayoutRoot",
 					BackgroundSizing = global::Microsoft.UI.Xaml.Controls.BackgroundSizing.OuterBorderEdge,
 					MaxWidth = 320,
-					TextWrapping = global::Microsoft.UI.Xaml.TextWrapping.NoWrap
+					TextWrapping = global::Microsoft.UI.Xaml.TextWrapping.Wrap
 				}
 				, (global::Microsoft.UI.Xaml.Controls.ContentPresenter c7366) => {
 				// This registration must stay in place: both fade animations find their target
