@@ -87,6 +87,7 @@ namespace Uno.UI.FluentTheme.__Resources
 			{
 				nameScope.RegisterName("Root", r);
 				_RootSubject.ElementInstance = (Microsoft.UI.Xaml.Controls.Border)(global::System.Object)(r);
+				r.CreationComplete();
 			});
 			// The scope and back-reference are attached only when the built view is a
 			// DependencyObject. Otherwise it is returned without them, and lookups by name find
