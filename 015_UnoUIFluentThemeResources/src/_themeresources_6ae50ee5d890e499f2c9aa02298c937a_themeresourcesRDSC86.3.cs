@@ -378,7 +378,7 @@ namespace Uno.UI.FluentTheme.__Resources
 				// and zoom are turned off, so this viewer only pans sideways between items.
 				global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetHorizontalScrollBarVisibility(c5739, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Hidden);
 				global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollMode(c5739, global::Microsoft.UI.Xaml.Controls.ScrollMode.Disabled);
-				global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c5739, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Auto);
+				global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetVerticalScrollBarVisibility(c5739, global::Microsoft.UI.Xaml.Controls.ScrollBarVisibility.Disabled);
 				global::Microsoft.UI.Xaml.Controls.ScrollViewer.SetZoomMode(c5739, global::Microsoft.UI.Xaml.Controls.ZoomMode.Disabled);
 				// The template has no scrollbars, which matches the hidden horizontal bar set
 				// above.
