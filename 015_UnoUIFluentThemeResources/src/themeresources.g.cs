@@ -137,13 +137,24 @@ namespace Uno.UI.FluentTheme.__Resources
 
 						nameScope.RegisterName("ContentPresenter", __nameScope);
 
+						global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__nameScope, 1);
+
 						this.ContentPresenter = __nameScope;
 
 						__nameScope.CreationComplete();
 
 					}),
 				},
-			}, __nameScope => __nameScope.CreationComplete());
+			}, __nameScope =>
+			{
+
+				nameScope.RegisterName("RootGrid", __nameScope);
+
+				this.RootGrid = __nameScope;
+
+				__nameScope.CreationComplete();
+
+			});
 
 			if(returnView is global::Microsoft.UI.Xaml.DependencyObject dependencyObject)
 			{
