@@ -67,14 +67,10 @@ namespace Uno.UI.FluentTheme.__Resources
 											// method read the subject, not the name scope.
 											nameScope.RegisterName("OuterEllipse", c6057);
 											this.OuterEllipse = c6057;
-											// Stroke and StrokeThickness are theme resources, so
-											// they follow a theme switch. Fill is applied with
-											// isThemeResourceExtension false, which makes it a
-											// static lookup. A maintainer should check that this
-											// difference is wanted before making the three lookups
-											// consistent.
+											// Stroke, Fill and StrokeThickness are theme
+											// resources, so they follow a theme switch.
 											ResourceResolverSingleton.Instance.ApplyResource(c6057, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "RadioButtonOuterEllipseStroke", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_);
-											ResourceResolverSingleton.Instance.ApplyResource(c6057, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "RadioButtonOuterEllipseFill", isThemeResourceExtension: false, context: GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_);
+											ResourceResolverSingleton.Instance.ApplyResource(c6057, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "RadioButtonOuterEllipseFill", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_);
 											ResourceResolverSingleton.Instance.ApplyResource(c6057, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeThicknessProperty, "RadioButtonBorderThemeThickness", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__2.Instance.__ParseContext_);
 											// Refreshes the resource bindings on each Loading
 											// event, so theme resources are re-resolved when the
