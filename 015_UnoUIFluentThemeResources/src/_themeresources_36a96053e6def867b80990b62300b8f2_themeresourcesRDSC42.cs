@@ -72,10 +72,9 @@ namespace Uno.UI.FluentTheme.__Resources
 				// This binds the entry box's Foreground, not a placeholder brush, so typed text
 				// and placeholder share the owner's PlaceholderForeground or its theme fallback.
 				c3319.SetBinding( Windows.UI.Xaml.Controls.Control.ForegroundProperty , placeholderForegroundBinding );
-				// Text is bound OneTime from the owning control, so the entry box starts with the
-				// owner's text but later changes to the owner's Text are not pushed into it.
-				// UpdateSourceTrigger has no effect while the mode is OneTime.
-				c3319.SetBinding( Windows.UI.Xaml.Controls.TextBox.TextProperty , new Windows.UI.Xaml.Data.Binding( ){ RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource (global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Windows.UI.Xaml.PropertyPath)"Text", Mode = global::Windows.UI.Xaml.Data.BindingMode.OneTime, UpdateSourceTrigger = global::Windows.UI.Xaml.Data.UpdateSourceTrigger.PropertyChanged} );
+				// Text is bound TwoWay with the owning control, so typed text reaches the owner's
+				// Text on each change and later changes to the owner's Text show in the entry box.
+				c3319.SetBinding( Windows.UI.Xaml.Controls.TextBox.TextProperty , new Windows.UI.Xaml.Data.Binding( ){ RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource (global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path = (global::Windows.UI.Xaml.PropertyPath)"Text", Mode = global::Windows.UI.Xaml.Data.BindingMode.TwoWay, UpdateSourceTrigger = global::Windows.UI.Xaml.Data.UpdateSourceTrigger.PropertyChanged} );
 				c3319.SetBinding( Windows.UI.Xaml.Controls.TextBox.HeaderProperty , new Windows.UI.Xaml.Data.Binding( ){ Path = (global::Windows.UI.Xaml.PropertyPath)"Header", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource (global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)} );
 				c3319.SetBinding( Windows.UI.Xaml.Automation.AutomationProperties.NameProperty , new Windows.UI.Xaml.Data.Binding( ){ Path = (global::Windows.UI.Xaml.PropertyPath)"AutomationProperties.Name", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource (global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)} );
 				c3319.SetBinding( Windows.UI.Xaml.Controls.Control.CornerRadiusProperty , new Windows.UI.Xaml.Data.Binding( ){ Path = (global::Windows.UI.Xaml.PropertyPath)"CornerRadius", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource (global::Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)} );
