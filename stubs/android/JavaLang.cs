@@ -1,4 +1,4 @@
-// Stands in for the Android/Java binding types of Java.Lang that 014_UnoUI calls: the base of every
+// Stands in for the Android/Java binding types of Java.Lang that Uno.UI calls: the base of every
 // bound Java object, and java.lang.String / CharSequence. No Java VM runs in this process; a wrapper
 // keeps the handle it is given and finds its managed peer by that handle.
 using System;

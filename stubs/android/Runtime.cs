@@ -1,4 +1,4 @@
-// Stands in for the Android/Java binding types of Android.Runtime that 014_UnoUI calls.
+// Stands in for the Android/Java binding types of Android.Runtime that Uno.UI calls.
 // No Java VM runs in this process: JNIEnv answers every call with PlatformNotSupportedException,
 // because each one needs the VM and the Java classes (Uno/UI/*, android.*) that are not here.
 // The managed pieces (attributes, JValue, JNINativeWrapper) behave plainly.

@@ -1,4 +1,4 @@
-// Stands in for the Android/Java binding types of Android.Text that 014_UnoUI calls. No Android
+// Stands in for the Android/Java binding types of Android.Text that Uno.UI calls. No Android
 // runtime is here: each type only wraps a JNI handle as Java.Lang.Object does.
 using System;
 using Android.Runtime;

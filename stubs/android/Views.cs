@@ -1,5 +1,5 @@
 // Stands in for the Android/Java binding types of Android.Views, Android.Widget, Android.Content,
-// Android.Util and Android.Graphics that 014_UnoUI calls. No Android runtime or renderer is here:
+// Android.Util and Android.Graphics that Uno.UI calls. No Android runtime or renderer is here:
 // a view keeps its own state, nothing draws or lays it out, and each type wraps a JNI handle as
 // Java.Lang.Object does.
 using System;

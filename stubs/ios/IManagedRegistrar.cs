@@ -1,5 +1,5 @@
 // Stands in for the iOS host's ObjCRuntime.IManagedRegistrar: the contract of a generated registrar
-// that hands the host the wrapper type of each bound type. Only the member 008_ObjCRuntime implements.
+// that hands the host the wrapper type of each bound type. Only the member ObjCRuntime implements.
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-// Stand-in for the development server's channel to the IDE (the host hands it in): only the members the add-in in 001_Uno calls.
+// Stand-in for the development server's channel to the IDE (the host hands it in): only the members the add-in (Uno.Settings.DevServer) calls.
 using System;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,5 +1,5 @@
 // Stands in for the UI framework's interaction-tracker state types (Microsoft.UI.Composition.Interactions)
-// that 008_ObjCRuntime's InteractionTrackerInertiaState derives from and names. Only the members it
+// that ObjCRuntime's InteractionTrackerInertiaState derives from and names. Only the members it
 // overrides; each state says what it does, so the base has no bodies.
 using System;
 using System.Numerics;
