@@ -56,7 +56,7 @@ internal sealed partial class LicensesStore : ILicensesStore, IDisposable
 		IStorage<JsonWebToken> storage,
 		ITimeProvider time,
 		ILicensingClient client,
-		[FromKeyedServices("licenses")] IJwtService jwtService,
+		[FromKeyedServices(Config.LicensesInjectionKey)] IJwtService jwtService,
 		IOptionsMonitor<LicensingSdkOptions> config)
 	{
 		_log = log;
@@ -115,8 +115,7 @@ internal sealed partial class LicensesStore : ILicensesStore, IDisposable
 	{
 		// A one-shot timer that fires after 1 ms for the first sync. Every later tick is planned
 		// by RePlanAutoSync, which the finally in SyncAsync always calls.
-		var timer = new Timer(DoAutoSync, this, TimeSpan.FromMilliseconds(1), Timeout.InfiniteTimeSpan);
-		return timer;
+		return new Timer(DoAutoSync, this, TimeSpan.FromMilliseconds(1), Timeout.InfiniteTimeSpan);
 	}
 
 	private async Task RePlanAutoSync(bool now = false)

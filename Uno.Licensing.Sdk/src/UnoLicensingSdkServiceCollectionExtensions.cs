@@ -65,23 +65,23 @@ public static class UnoLicensingSdkServiceCollectionExtensions
         // REST API http client
         services
             .AddKeyedSingleton<ICacheStore>(
-                serviceKey: "licensing.api",
+                serviceKey: Config.ApiCacheInjectionKey,
                 (svc, _) => new ResilientCacheStore(
                     new FileStore(svc.GetRequiredService<IOptions<LicensingSdkOptions>>().Value.CacheDir),
                     svc.GetRequiredService<ILogger<ResilientCacheStore>>()))
-            .AddSingleton(svc => svc.GetRequiredKeyedService<ICacheStore>("licensing.api"));
+            .AddSingleton(svc => svc.GetRequiredKeyedService<ICacheStore>(Config.ApiCacheInjectionKey));
 
         // Both the cache handler and the client are named "licensing.api", so the cache store and
         // client stay paired.
         var apiHttpClientBuilder = services
-            .AddHttpClient("licensing.api")
+            .AddHttpClient(LicensingClient.HttpClientName)
             .RedactLoggedHeaders(["Authorization"]);
         apiHttpClientBuilder.AddStandardResilienceHandler();
 
         // Handlers run in the order added, so HttpHandler sees each request before CachingHandler
         // does.
         apiHttpClientBuilder.AddHttpMessageHandler(_ => new HttpHandler());
-        apiHttpClientBuilder.AddHttpMessageHandler(svc => new CachingHandler(svc.GetRequiredKeyedService<ICacheStore>("licensing.api")));
+        apiHttpClientBuilder.AddHttpMessageHandler(svc => new CachingHandler(svc.GetRequiredKeyedService<ICacheStore>(Config.ApiCacheInjectionKey)));
 
         // With a key payload that carries a user, the user is held in memory and the file-backed
         // store is never built.
@@ -113,11 +113,11 @@ public static class UnoLicensingSdkServiceCollectionExtensions
         // Browser builds get a separate JWT service for the "user" key.
         if (OperatingSystem.IsBrowser())
         {
-            services.AddKeyedSingleton<IJwtService, BrowserOidcJwtService>("user");
+            services.AddKeyedSingleton<IJwtService, BrowserOidcJwtService>(Config.UserInjectionKey);
         }
         else
         {
-            services.AddKeyedSingleton<IJwtService, OidcJwtService>("user");
+            services.AddKeyedSingleton<IJwtService, OidcJwtService>(Config.UserInjectionKey);
         }
         // The payload user wins here even without the HasPayload check used above; otherwise the
         // user is kept in the file named by UserFile.
@@ -134,13 +134,13 @@ public static class UnoLicensingSdkServiceCollectionExtensions
 
         if (OperatingSystem.IsBrowser())
         {
-            services.AddKeyedSingleton<IJwtService, BrowserJwtService>("licenses");
+            services.AddKeyedSingleton<IJwtService, BrowserJwtService>(Config.LicensesInjectionKey);
         }
         else
         {
-            services.AddKeyedSingleton<IJwtService, JwtService>("licenses");
+            services.AddKeyedSingleton<IJwtService, JwtService>(Config.LicensesInjectionKey);
         }
-        services.AddSingleton<ISerializer<JsonWebToken>>(svc => new JwtSerializer(svc.GetRequiredKeyedService<IJwtService>("licenses")));
+        services.AddSingleton<ISerializer<JsonWebToken>>(svc => new JwtSerializer(svc.GetRequiredKeyedService<IJwtService>(Config.LicensesInjectionKey)));
         // The key's token is read on demand through the "licenses" JWT service, with no
         // cancellation.
         services.AddSingleton<IStorage<JsonWebToken>>(svc =>
@@ -148,7 +148,7 @@ public static class UnoLicensingSdkServiceCollectionExtensions
             var payloadAccessor = svc.GetRequiredService<ZennoVanApiKeyPayloadAccessor>();
             if (payloadAccessor.LicensesToken is { } tokenValue)
             {
-                var licensesJwtService = svc.GetRequiredKeyedService<IJwtService>("licenses");
+                var licensesJwtService = svc.GetRequiredKeyedService<IJwtService>(Config.LicensesInjectionKey);
                 return new InMemoryStorage<JsonWebToken>(async () => await licensesJwtService.ReadTokenAsync(tokenValue, CancellationToken.None));
             }
 

@@ -63,12 +63,12 @@ public sealed class LicensingClient : ILicensingClient
 
 		// Both providers put the key in the X-API-KEY header; ApiAllowUnsecure only chooses which
 		// provider type does it.
-		IAuthenticationProvider iap = config.ApiAllowUnsecure
+		IAuthenticationProvider authenticationProvider = config.ApiAllowUnsecure
 			? new UnsecureApiKeyAuthenticationProvider(config.ApiKey, "X-API-KEY", ApiKeyAuthenticationProvider.KeyLocation.Header)
 			: new ApiKeyAuthenticationProvider(config.ApiKey, "X-API-KEY", ApiKeyAuthenticationProvider.KeyLocation.Header);
 		// Uses the factory's named client when a factory was given, otherwise a new HttpClient.
 		var http = _httpClients?.CreateClient(HttpClientName) ?? new HttpClient();
-		_adapter = new HttpClientRequestAdapter(iap, httpClient: http)
+		_adapter = new HttpClientRequestAdapter(authenticationProvider, httpClient: http)
 		{
 			BaseUrl = config.ApiBaseUrl.OriginalString,
 		};

@@ -167,7 +167,7 @@ internal sealed partial class UserStore : IUserStore, IDisposable
 		ITimeProvider time,
 		IStorage<DalUser> storage,
 		IOptionsMonitor<OidcClientOptions> authConfig,
-		[FromKeyedServices("user")] IJwtService authTokens,
+		[FromKeyedServices(Config.UserInjectionKey)] IJwtService authTokens,
 		IEnumerable<IUserStoreCallback> callbacks,
 		IAuthenticatedUserPublisher publisher)
 	{
