@@ -342,9 +342,9 @@ namespace Uno.Settings.Presentation
             }
             // Captures the outgoing model before re-initialization so its bindable property values
             // can be patched onto the updated model.
-            global::Uno.Settings.Presentation.MainModel fm = Model!;
+            global::Uno.Settings.Presentation.MainModel previousModel = Model!;
             __Reactive_BindableInitializeForUpdatedModel(updatedModel, Uno.Extensions.Reactive.Core.SourceContext.GetOrCreate(updatedModel));
-            global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase.__Reactive_TryPatchBindableProperties(fm, updatedModel);
+            global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase.__Reactive_TryPatchBindableProperties(previousModel, updatedModel);
             // An empty property name signals that every property may have changed, so bindings
             // re-read all values after the model swap.
             RaisePropertyChanged("");

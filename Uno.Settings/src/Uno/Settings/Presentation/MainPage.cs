@@ -76,11 +76,10 @@ public partial class __PagΞ0_ScrVieΞ0_GriΞ0_FeeVie_NonTemΞ0_DatTem
 )));
 		var ringSlot = headerGrid.Children;
 		var ringViewbox = new global::Microsoft.UI.Xaml.Controls.Viewbox{ IsParsing = true, Margin = new global::Microsoft.UI.Xaml.Thickness(0, 0, 8, 0), VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center, HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Right};
-		var ringHost = ringViewbox;
 		var progressRing = new global::Microsoft.UI.Xaml.Controls.ProgressRing{ IsParsing = true};
 		// The ring is wrapped in a Viewbox so it scales to fit the 24-pixel header height set
 		// above instead of using its own default size.
-		ringHost.Child = (MainPage_67e5c52d67779c8665d324839743d7f9XamlApplyExtensions.MainPage_67e5c52d67779c8665d324839743d7f9_XamlApply(
+		ringViewbox.Child = (MainPage_67e5c52d67779c8665d324839743d7f9XamlApplyExtensions.MainPage_67e5c52d67779c8665d324839743d7f9_XamlApply(
 	 progressRing
 	, new MainPage_67e5c52d67779c8665d324839743d7f9XamlApplyExtensions.XamlApplyHandler14((global::Microsoft.UI.Xaml.Controls.ProgressRing __p1) => {
  // IsActive and Visibility are both bound to IsAuthorizing. Binding only Visibility would keep an

@@ -59,8 +59,7 @@ public sealed class AuthenticationWorkflow : IDisposable
 	{
 		// The browser scope must outlive LoginAsync, since the browser is resolved from it and
 		// disposed when this method returns.
-		var browserScope = InitializeTransientBrowser();
-		using var scopeDisposer = browserScope as IDisposable;
+		using var browserScope = InitializeTransientBrowser();
 		_telemetry.TrackEvent("login-requested");
 		try
 		{

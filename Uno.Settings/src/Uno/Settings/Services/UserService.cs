@@ -241,7 +241,7 @@ public class UserService : IUserService
 			// The placeholder Some(null) makes ToStatus report features as not yet loaded.
 			yield return result = result.With().Data(Option.Some<IImmutableList<FeatureData>>(null)).IsTransient();
 
-			var error = 1000;
+			var retryDelay = 1000;
 			var success = false;
 			IImmutableList<FeatureData> features = ImmutableList<FeatureData>.Empty;
 
@@ -266,7 +266,7 @@ public class UserService : IUserService
 				{
 					// Retries until success or cancellation, doubling the wait each time: 2000 ms,
 					// then 4000, 8000, and so on.
-					await Task.Delay(error *= 2, ct);
+					await Task.Delay(retryDelay *= 2, ct);
 				}
 			}
 		}

@@ -37,12 +37,11 @@ public static class WindowPositionHelper
 			var y = ((windowHeight - defaultHeight) / 2);
 			var x = ((windowWidth - defaultWidth) / 2);
 
-			var result = new PointInt32
+			return new PointInt32
 			{
 				X = rect.Left + x,
 				Y = rect.Top + y,
 			};
-			return result;
 		}
 
 		return null;

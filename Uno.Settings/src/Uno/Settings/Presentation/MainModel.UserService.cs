@@ -63,7 +63,7 @@ public record MainModel : System.ComponentModel.INotifyPropertyChanged, System.I
 
 	public IFeed<Licensing.Sdk.LicenseStatus> License => _userService.Status;
 
-	public IFeed<IImmutableList<Licensing.Sdk.Feature>> Features => License.Select(status => (IImmutableList<Licensing.Sdk.Feature>)status.Features.Where(_ => !_.IsPreRelease || _.License is not null).ToImmutableList());
+	public IFeed<IImmutableList<Licensing.Sdk.Feature>> Features => License.Select(status => (IImmutableList<Licensing.Sdk.Feature>)status.Features.Where(feature => !feature.IsPreRelease || feature.License is not null).ToImmutableList());
 
 	public async ValueTask Refresh(CancellationToken ct)
 	{

@@ -63,7 +63,7 @@ namespace Uno.Settings.Presentation
 			Content = scrollViewer;
 		}
 
-#if false // FindResource is built from MainPage.2.xaml.cs (its static templates need it); this copy stays out of the build.
+#if false // FindResource is built from MainPage.Templates.xaml.cs (its static templates need it); this copy stays out of the build.
 		private object FindResource(string key)
 		{
 			// Page resources take priority over application resources. A key found in neither

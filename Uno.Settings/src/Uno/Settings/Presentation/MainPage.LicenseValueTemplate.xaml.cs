@@ -13,7 +13,7 @@ namespace Uno.Settings.Presentation
                     // for the error alert and the offer items are created with it, and resource
                     // lookups resolve against it.
                     this.__ResourceOwner_1 = __ResourceOwner_1;
-                    var l = new global::Microsoft.UI.Xaml.Controls.Grid
+                    var rootGrid = new global::Microsoft.UI.Xaml.Controls.Grid
                     {
                         // IsParsing stays true until CreationComplete runs, so property changes
                         // made while the tree is being assembled are treated as initial values
@@ -1179,7 +1179,7 @@ namespace Uno.Settings.Presentation
                     });
                     // The root is kept so the binding and name-scope setup below can act on it,
                     // and so it can be returned.
-                    this.__rootInstance = l;
+                    this.__rootInstance = rootGrid;
                     if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement fe)
                     {
                         // Bindings and resources are refreshed on Loading, before layout, each
