@@ -31,7 +31,7 @@ namespace Microsoft.UI.Composition.Interactions {
 		}
 
 		/// <summary>
-		/// Likewise ignores offsetDelta and cursorMask, so no velocity is added.
+		/// Ignores offsetDelta and cursorMask, so no velocity is added.
 		/// </summary>
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		internal sealed override void TryUpdatePositionWithAdditionalVelocity (global::System.Numerics.Vector3 offsetDelta, int cursorMask)

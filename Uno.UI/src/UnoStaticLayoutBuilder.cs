@@ -126,7 +126,7 @@ namespace Uno.UI
 		                                 TruncateAt ellipsize, int ellipsizedWidth, int maxLines)
 		{
 			// A null source stays null rather than becoming an empty Java string.
-			var temp = source == null ? null as Java.Lang.String : new Java.Lang.String(source);
+			var temp = source == null ? null : new Java.Lang.String(source);
 			var result = Build((ICharSequence)temp, paint, outerwidth, align, spacingmult, spacingadd, includepad, ellipsize, ellipsizedWidth, maxLines);
 			// The temporary Java string is needed only to pass the text across.
 			temp?.Dispose();

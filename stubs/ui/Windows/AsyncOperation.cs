@@ -1,5 +1,5 @@
 // Stand-in for the UI framework's asynchronous operation types (Windows.Foundation.AsyncOperation<TResult>,
-// IAsyncInfo, IAsyncOperationWithProgress and its progress handler), shaped by 013's
+// IAsyncInfo, IAsyncOperationWithProgress and its progress handler), shaped by Windows.Foundation's
 // AsyncOperationWithProgress, which derives from and implements them.
 namespace Windows.Foundation
 {

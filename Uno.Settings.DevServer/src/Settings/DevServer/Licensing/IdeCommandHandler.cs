@@ -60,14 +60,14 @@ internal sealed partial class IdeCommandHandler(
         try
         {
             // Only this one command is handled; every other IDE message is ignored.
-            if (msg is CommandRequestIdeMessage { Command: LicensingIdeCommands.ShowUnoPlatformSettings } c)
+            if (msg is CommandRequestIdeMessage { Command: LicensingIdeCommands.ShowUnoPlatformSettings } request)
             {
                 LogReceivedShowManagerCommand(log);
 
                 // The start is fire-and-forget, so the IDE event handler never blocks, but a
                 // failure inside the started task is not caught here.
                 _ = manager
-                    .StartAsync(parentProcessId: c.processId, feature: string.Empty, CancellationToken.None)
+                    .StartAsync(parentProcessId: request.processId, feature: string.Empty, CancellationToken.None)
                     .AsTask();
             }
         }
