@@ -266,10 +266,10 @@ namespace Uno
         {
             // The arguments are alpha, red, green, blue. Alpha 255 makes the colour fully opaque;
             // for example, Button1 becomes red 221, green 34, blue 41.
-            Button1.BackColor = Color.FromArgb(Convert.ToInt32(255l), Convert.ToInt32(221l), Convert.ToInt32(34l), Convert.ToInt32(41l));
-            Button2.BackColor = Color.FromArgb(Convert.ToInt32(255l), Convert.ToInt32(4l), Convert.ToInt32(143l), Convert.ToInt32(202l));
-            Button3.BackColor = Color.FromArgb(Convert.ToInt32(255l), Convert.ToInt32(12l), Convert.ToInt32(165l), Convert.ToInt32(51l));
-            Button4.BackColor = Color.FromArgb(Convert.ToInt32(255l), Convert.ToInt32(233l), Convert.ToInt32(180l), Convert.ToInt32(4l));
+            Button1.BackColor = Color.FromArgb(255, 221, 34, 41);
+            Button2.BackColor = Color.FromArgb(255, 4, 143, 202);
+            Button3.BackColor = Color.FromArgb(255, 12, 165, 51);
+            Button4.BackColor = Color.FromArgb(255, 233, 180, 4);
             // Only results 1 to 4 map to a colour, in the same order as Button1 to Button4. Any
             // other result leaves WunschFarbe as it was.
             int Zufall = Allgemein.Zufallszahl(1L, 4L);

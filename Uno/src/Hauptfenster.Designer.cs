@@ -643,7 +643,7 @@ namespace Uno
                 {
                     if (!(Reihe > Spieler))
                     {
-                        absolut = checked((int)Strings.Asc(Conversions.ToChar(Strings.Mid(Spielerdaten[Reihe].Hand, Nr, 1))) - 34);
+                        absolut = checked(Strings.Asc(Conversions.ToChar(Strings.Mid(Spielerdaten[Reihe].Hand, Nr, 1))) - 34);
                         Handkarten[checked((Nr - 1) % 9 + 1)].Image = Image.FromFile(Uno.My.MyProject.Application.Info.DirectoryPath + "/karten/karte" + Strings.Format(absolut, "00#") + ".bmp");
                     }
                     else

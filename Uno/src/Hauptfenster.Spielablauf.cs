@@ -130,8 +130,7 @@ namespace Uno
                                     break;
                                 }
                         }
-                        var loopTo1 = Gegner;
-                        for (int a = 1; a <= loopTo1; a++)
+                        for (int a = 1; a <= Gegner; a++)
                         {
                             // Computer opponents take the indices after the humans. Later code
                             // treats Reihe > Spieler as a computer turn.
@@ -208,8 +207,7 @@ namespace Uno
         public void KartenZiehen(int Zieher, int Anzahl)
         {
             int Gezogen;
-            var loopTo = Anzahl;
-            for (int a = 1; a <= loopTo; a++)
+            for (int a = 1; a <= Anzahl; a++)
             {
                 Gezogen = Allgemein.Zufallszahl(1L, Strings.Len(Stock));
                 Spielerdaten[Zieher].Hand = Spielerdaten[Zieher].Hand + Strings.Mid(Stock, Gezogen, 1);
@@ -244,18 +242,18 @@ namespace Uno
         /// </summary>
         public void NächsterSpieler()
         {
-            int Rd;
-            string Tp;
+            int ReiheVorher;
+            string Paarung;
             LetzteKarte = false;
             HScrollBar1.Value = 0;
             if (Modus == 4)
-                Tp = Module1.Turnierpaarung(Satz);
+                Paarung = Module1.Turnierpaarung(Satz);
             else
             {
-                Tp = "";
+                Paarung = "";
             }
-            bool Texit0 = default;
-            int Tisch0;
+            bool SitzGefunden = default;
+            int Gruppe;
             do
             {
                 if (SpielRichtung)
@@ -274,24 +272,24 @@ namespace Uno
                             case 5:
                             case 6:
                                 {
-                                    Texit0 = true;
+                                    SitzGefunden = true;
                                     break;
                                 }
 
                             case 4:
                                 {
-                                    Texit0 = false;
-                                    // Tp holds one digit per seat. Digits 1 and 2 belong to table
+                                    SitzGefunden = false;
+                                    // Paarung holds one digit per seat. Digits 1 and 2 belong to table
                                     // 1 and digits 3 and 4 to table 2. Only seats at the current
                                     // Tisch are accepted.
-                                    Tisch0 = Convert.ToInt32(Math.Round(Conversion.Val(Strings.Mid(Tp, Reihe, 1))));
-                                    if (((Tisch0 == 1) | (Tisch0 == 2)) & Tisch == 1 | ((Tisch0 == 3) | (Tisch0 == 4)) & Tisch == 2)
-                                        Texit0 = true;
+                                    Gruppe = Convert.ToInt32(Math.Round(Conversion.Val(Strings.Mid(Paarung, Reihe, 1))));
+                                    if (((Gruppe == 1) | (Gruppe == 2)) & Tisch == 1 | ((Gruppe == 3) | (Gruppe == 4)) & Tisch == 2)
+                                        SitzGefunden = true;
                                     break;
                                 }
                         }
                     }
-                    while (!Texit0);
+                    while (!SitzGefunden);
                 }
                 else
                 {
@@ -309,21 +307,21 @@ namespace Uno
                             case 5:
                             case 6:
                                 {
-                                    Texit0 = true;
+                                    SitzGefunden = true;
                                     break;
                                 }
 
                             case 4:
                                 {
-                                    Texit0 = false;
-                                    Tisch0 = Convert.ToInt32(Math.Round(Conversion.Val(Strings.Mid(Tp, Reihe, 1))));
-                                    if (((Tisch0 == 1) | (Tisch0 == 2)) & Tisch == 1 | ((Tisch0 == 3) | (Tisch0 == 4)) & Tisch == 2)
-                                        Texit0 = true;
+                                    SitzGefunden = false;
+                                    Gruppe = Convert.ToInt32(Math.Round(Conversion.Val(Strings.Mid(Paarung, Reihe, 1))));
+                                    if (((Gruppe == 1) | (Gruppe == 2)) & Tisch == 1 | ((Gruppe == 3) | (Gruppe == 4)) & Tisch == 2)
+                                        SitzGefunden = true;
                                     break;
                                 }
                         }
                     }
-                    while (!Texit0);
+                    while (!SitzGefunden);
                 }
 
                 // This runs on every pass of the outer loop, so an eliminated seat's text is
@@ -416,8 +414,8 @@ namespace Uno
 
                     case 4:
                         {
-                            Tisch0 = Convert.ToInt32(Math.Round(Conversion.Val(Strings.Mid(Tp, a, 1))));
-                            if (((Tisch0 == 1) | (Tisch0 == 2)) & Tisch == 1 | ((Tisch0 == 3) | (Tisch0 == 4)) & Tisch == 2)
+                            Gruppe = Convert.ToInt32(Math.Round(Conversion.Val(Strings.Mid(Paarung, a, 1))));
+                            if (((Gruppe == 1) | (Gruppe == 2)) & Tisch == 1 | ((Gruppe == 3) | (Gruppe == 4)) & Tisch == 2)
                             {
                                 if (Operators.CompareString(Spielerdaten[a].Hand, "", false) == 0 & !Spielerdaten[a].Ausgeschieden)
                                 {
@@ -436,13 +434,13 @@ namespace Uno
             // been. Those cards are then in that hand when PunkteZählen runs.
             if (Sieg)
             {
-                Rd = Reihe;
+                ReiheVorher = Reihe;
                 Reihe = Sieger;
                 SpielerDatenAnzeigen();
                 HandkartenAnzeigen();
                 ablegestapelanzeigen();
                 Interaction.MsgBox("Sieger der " + Conversions.ToString(Runde) + ". Runde:\r\n" + Spielerdaten[Sieger].Name);
-                Reihe = Rd;
+                Reihe = ReiheVorher;
                 switch (Aktion)
                 {
                     case 1:
@@ -539,7 +537,7 @@ namespace Uno
                     else
                     {
                         NeuerVersuch = true;
-                        Timer2.Interval = Convert.ToInt32(Allgemein.Zufallszahl(1500L, 2500L));
+                        Timer2.Interval = Allgemein.Zufallszahl(1500L, 2500L);
                         Timer2.Enabled = true;
                         Timer3.Enabled = true;
                     }

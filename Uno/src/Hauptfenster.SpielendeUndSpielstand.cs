@@ -18,7 +18,7 @@ namespace Uno
             int a;
             int zeitWert;
             int z;
-            string Sections;
+            string Sektion;
             Timer3.Enabled = false;
             // ImSpiel must be false before Close() at the end. Otherwise the Closing handler would
             // save the finished game again or refuse to close.
@@ -36,38 +36,38 @@ namespace Uno
                 case 2:
                 case 4:
                     {
-                        Sections = "Highscore" + Modus;
+                        Sektion = "Highscore" + Modus;
                         break;
                     }
 
                 case 3:
                     {
-                        Sections = "Highscore" + Modus + MaxSätze;
+                        Sektion = "Highscore" + Modus + MaxSätze;
                         break;
                     }
 
                 case 5:
                     {
-                        Sections = "Highscore" + Modus + MaxSpieler;
+                        Sektion = "Highscore" + Modus + MaxSpieler;
                         break;
                     }
 
                 case 6:
                     {
-                        Sections = "Highscore" + Modus + MaxPunkte;
+                        Sektion = "Highscore" + Modus + MaxPunkte;
                         break;
                     }
 
                 default:
                     {
-                        Sections = "Highscore";
+                        Sektion = "Highscore";
                         break;
                     }
             }
 
             // A missing Max key reads as an empty string, which Val turns into 0, so the first
             // game of a mode starts an empty table.
-            p = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Max", "", 1024)));
+            p = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Max", "", 1024)));
             switch (Modus)
             {
                 case 0:
@@ -83,7 +83,7 @@ namespace Uno
                             int loopTo1 = p;
                             for (int p1 = 1; p1 <= loopTo1; p1++)
                             {
-                                a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Punkte" + p1, "", 1024)));
+                                a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Punkte" + p1, "", 1024)));
                                 // Higher points rank first here. A strict comparison places a new
                                 // score after existing entries with the same points.
                                 if (Spielerdaten[i].Punkte > a)
@@ -94,21 +94,21 @@ namespace Uno
                                     // for the new entry.
                                     for (int j = p; j >= p1; j -= 1)
                                     {
-                                        a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Punkte" + j, "", 1024)));
-                                        zeitWert = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Zeit" + j, "", 1024)));
-                                        n = Ini.WertLesen(Sections, "Name" + j, "", 1024);
-                                        Ini.WertSchreiben(Sections, "Punkte" + (j + 1), Conversions.ToString(a));
-                                        Ini.WertSchreiben(Sections, "Zeit" + (j + 1), Conversions.ToString(zeitWert));
-                                        Ini.WertSchreiben(Sections, "Name" + (j + 1), n);
+                                        a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Punkte" + j, "", 1024)));
+                                        zeitWert = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Zeit" + j, "", 1024)));
+                                        n = Ini.WertLesen(Sektion, "Name" + j, "", 1024);
+                                        Ini.WertSchreiben(Sektion, "Punkte" + (j + 1), Conversions.ToString(a));
+                                        Ini.WertSchreiben(Sektion, "Zeit" + (j + 1), Conversions.ToString(zeitWert));
+                                        Ini.WertSchreiben(Sektion, "Name" + (j + 1), n);
                                     }
 
                                     p += 1;
                                     // Max is raised only after the shift, and it always equals the
                                     // number of stored entries. The table is never trimmed here.
-                                    Ini.WertSchreiben(Sections, "Max", Conversions.ToString(p));
-                                    Ini.WertSchreiben(Sections, "Punkte" + p1, Conversions.ToString(Spielerdaten[i].Punkte));
-                                    Ini.WertSchreiben(Sections, "Zeit" + p1, Conversions.ToString(Zeit));
-                                    Ini.WertSchreiben(Sections, "Name" + p1, Spielerdaten[i].Name);
+                                    Ini.WertSchreiben(Sektion, "Max", Conversions.ToString(p));
+                                    Ini.WertSchreiben(Sektion, "Punkte" + p1, Conversions.ToString(Spielerdaten[i].Punkte));
+                                    Ini.WertSchreiben(Sektion, "Zeit" + p1, Conversions.ToString(Zeit));
+                                    Ini.WertSchreiben(Sektion, "Name" + p1, Spielerdaten[i].Name);
                                     fnd = true;
                                     break;
                                 }
@@ -120,10 +120,10 @@ namespace Uno
                             {
                                 // nächsten Platz belegen
                                 p += 1;
-                                Ini.WertSchreiben(Sections, "Max", Conversions.ToString(p));
-                                Ini.WertSchreiben(Sections, "Punkte" + p, Conversions.ToString(Spielerdaten[i].Punkte));
-                                Ini.WertSchreiben(Sections, "Zeit" + p, Conversions.ToString(Zeit));
-                                Ini.WertSchreiben(Sections, "Name" + p, Spielerdaten[i].Name);
+                                Ini.WertSchreiben(Sektion, "Max", Conversions.ToString(p));
+                                Ini.WertSchreiben(Sektion, "Punkte" + p, Conversions.ToString(Spielerdaten[i].Punkte));
+                                Ini.WertSchreiben(Sektion, "Zeit" + p, Conversions.ToString(Zeit));
+                                Ini.WertSchreiben(Sektion, "Name" + p, Spielerdaten[i].Name);
                             }
                         }
 
@@ -139,26 +139,26 @@ namespace Uno
                             int loopTo4 = p;
                             for (int p1 = 1; p1 <= loopTo4; p1++)
                             {
-                                a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Punkte" + p1, "", 1024)));
+                                a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Punkte" + p1, "", 1024)));
                                 // In mode 1, fewer points rank first. Ties again go after existing
                                 // entries.
                                 if (Spielerdaten[i].Punkte < a)
                                 {
                                     for (int j = p; j >= p1; j -= 1)
                                     {
-                                        a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Punkte" + j, "", 1024)));
-                                        zeitWert = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Zeit" + j, "", 1024)));
-                                        n = Ini.WertLesen(Sections, "Name" + j, "", 1024);
-                                        Ini.WertSchreiben(Sections, "Punkte" + (j + 1), Conversions.ToString(a));
-                                        Ini.WertSchreiben(Sections, "Zeit" + (j + 1), Conversions.ToString(zeitWert));
-                                        Ini.WertSchreiben(Sections, "Name" + (j + 1), n);
+                                        a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Punkte" + j, "", 1024)));
+                                        zeitWert = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Zeit" + j, "", 1024)));
+                                        n = Ini.WertLesen(Sektion, "Name" + j, "", 1024);
+                                        Ini.WertSchreiben(Sektion, "Punkte" + (j + 1), Conversions.ToString(a));
+                                        Ini.WertSchreiben(Sektion, "Zeit" + (j + 1), Conversions.ToString(zeitWert));
+                                        Ini.WertSchreiben(Sektion, "Name" + (j + 1), n);
                                     }
 
                                     p += 1;
-                                    Ini.WertSchreiben(Sections, "Max", Conversions.ToString(p));
-                                    Ini.WertSchreiben(Sections, "Punkte" + p1, Conversions.ToString(Spielerdaten[i].Punkte));
-                                    Ini.WertSchreiben(Sections, "Zeit" + p1, Conversions.ToString(Zeit));
-                                    Ini.WertSchreiben(Sections, "Name" + p1, Spielerdaten[i].Name);
+                                    Ini.WertSchreiben(Sektion, "Max", Conversions.ToString(p));
+                                    Ini.WertSchreiben(Sektion, "Punkte" + p1, Conversions.ToString(Spielerdaten[i].Punkte));
+                                    Ini.WertSchreiben(Sektion, "Zeit" + p1, Conversions.ToString(Zeit));
+                                    Ini.WertSchreiben(Sektion, "Name" + p1, Spielerdaten[i].Name);
                                     fnd = true;
                                     break;
                                 }
@@ -168,10 +168,10 @@ namespace Uno
                             {
                                 // nächsten Platz belegen
                                 p += 1;
-                                Ini.WertSchreiben(Sections, "Max", Conversions.ToString(p));
-                                Ini.WertSchreiben(Sections, "Punkte" + p, Conversions.ToString(Spielerdaten[i].Punkte));
-                                Ini.WertSchreiben(Sections, "Zeit" + p, Conversions.ToString(Zeit));
-                                Ini.WertSchreiben(Sections, "Name" + p, Spielerdaten[i].Name);
+                                Ini.WertSchreiben(Sektion, "Max", Conversions.ToString(p));
+                                Ini.WertSchreiben(Sektion, "Punkte" + p, Conversions.ToString(Spielerdaten[i].Punkte));
+                                Ini.WertSchreiben(Sektion, "Zeit" + p, Conversions.ToString(Zeit));
+                                Ini.WertSchreiben(Sektion, "Name" + p, Spielerdaten[i].Name);
                             }
                         }
 
@@ -183,14 +183,14 @@ namespace Uno
                         // Mode 6 enters only the player with the fewest points, and lower scores
                         // rank first. On a tie, the lowest player number wins.
                         int minPunkt = int.MaxValue;
-                        int zCount = 0;
+                        int minPunktSpieler = 0;
                         int loopTo6 = Spieler + Gegner;
                         for (z = 1; z <= loopTo6; z++)
                         {
                             if (Spielerdaten[z].Punkte < minPunkt)
                             {
                                 minPunkt = Spielerdaten[z].Punkte;
-                                zCount = z;
+                                minPunktSpieler = z;
                             }
                         }
 
@@ -198,24 +198,24 @@ namespace Uno
                         int loopTo7 = p;
                         for (int p1 = 1; p1 <= loopTo7; p1++)
                         {
-                            a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Punkte" + p1, "", 1024)));
-                            if (Spielerdaten[zCount].Punkte < a)
+                            a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Punkte" + p1, "", 1024)));
+                            if (Spielerdaten[minPunktSpieler].Punkte < a)
                             {
                                 for (int j = p; j >= p1; j -= 1)
                                 {
-                                    a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Punkte" + j, "", 1024)));
-                                    zeitWert = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sections, "Zeit" + j, "", 1024)));
-                                    n = Ini.WertLesen(Sections, "Name" + j, "", 1024);
-                                    Ini.WertSchreiben(Sections, "Punkte" + (j + 1), Conversions.ToString(a));
-                                    Ini.WertSchreiben(Sections, "Zeit" + (j + 1), Conversions.ToString(zeitWert));
-                                    Ini.WertSchreiben(Sections, "Name" + (j + 1), n);
+                                    a = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Punkte" + j, "", 1024)));
+                                    zeitWert = (int)Math.Round(Conversion.Val(Ini.WertLesen(Sektion, "Zeit" + j, "", 1024)));
+                                    n = Ini.WertLesen(Sektion, "Name" + j, "", 1024);
+                                    Ini.WertSchreiben(Sektion, "Punkte" + (j + 1), Conversions.ToString(a));
+                                    Ini.WertSchreiben(Sektion, "Zeit" + (j + 1), Conversions.ToString(zeitWert));
+                                    Ini.WertSchreiben(Sektion, "Name" + (j + 1), n);
                                 }
 
                                 p += 1;
-                                Ini.WertSchreiben(Sections, "Max", Conversions.ToString(p));
-                                Ini.WertSchreiben(Sections, "Punkte" + p1, Conversions.ToString(Spielerdaten[zCount].Punkte));
-                                Ini.WertSchreiben(Sections, "Zeit" + p1, Conversions.ToString(Zeit));
-                                Ini.WertSchreiben(Sections, "Name" + p1, Spielerdaten[zCount].Name);
+                                Ini.WertSchreiben(Sektion, "Max", Conversions.ToString(p));
+                                Ini.WertSchreiben(Sektion, "Punkte" + p1, Conversions.ToString(Spielerdaten[minPunktSpieler].Punkte));
+                                Ini.WertSchreiben(Sektion, "Zeit" + p1, Conversions.ToString(Zeit));
+                                Ini.WertSchreiben(Sektion, "Name" + p1, Spielerdaten[minPunktSpieler].Name);
                                 fnd = true;
                                 break;
                             }
@@ -225,10 +225,10 @@ namespace Uno
                         {
                             // nächsten Platz belegen
                             p += 1;
-                            Ini.WertSchreiben(Sections, "Max", Conversions.ToString(p));
-                            Ini.WertSchreiben(Sections, "Punkte" + p, Conversions.ToString(Spielerdaten[zCount].Punkte));
-                            Ini.WertSchreiben(Sections, "Zeit" + p, Conversions.ToString(Zeit));
-                            Ini.WertSchreiben(Sections, "Name" + p, Spielerdaten[zCount].Name);
+                            Ini.WertSchreiben(Sektion, "Max", Conversions.ToString(p));
+                            Ini.WertSchreiben(Sektion, "Punkte" + p, Conversions.ToString(Spielerdaten[minPunktSpieler].Punkte));
+                            Ini.WertSchreiben(Sektion, "Zeit" + p, Conversions.ToString(Zeit));
+                            Ini.WertSchreiben(Sektion, "Name" + p, Spielerdaten[minPunktSpieler].Name);
                         }
 
                         break;
@@ -237,7 +237,7 @@ namespace Uno
 
             // Sektion must be set before ShowDialog so the dialog shows the table that was just
             // written.
-            My.MyProject.Forms.HighScoreDialog.Sektion = Sections;
+            My.MyProject.Forms.HighScoreDialog.Sektion = Sektion;
 
 
             My.MyProject.Forms.HighScoreDialog.ShowDialog();
@@ -354,8 +354,8 @@ namespace Uno
             Spieler = (int)Math.Round(Conversion.Val(Ini.WertLesen("Spiel" + Conversions.ToString(SpielstandNummer), "Spieler", "", 1024)));
             Gegner = (int)Math.Round(Conversion.Val(Ini.WertLesen("Spiel" + Conversions.ToString(SpielstandNummer), "Gegner", "", 1024)));
             Ablage = Ini.WertLesen("Spiel" + Conversions.ToString(SpielstandNummer), "Ablage", "", 1024);
-            string argsvar = Ini.WertLesen("Spiel" + Conversions.ToString(SpielstandNummer), "Richtung", "", 1024);
-            if (argsvar == "True")
+            string RichtungText = Ini.WertLesen("Spiel" + Conversions.ToString(SpielstandNummer), "Richtung", "", 1024);
+            if (RichtungText == "True")
                 SpielRichtung = true;
             else
                 SpielRichtung = false;
@@ -374,8 +374,8 @@ namespace Uno
             // players restored.
             for (int i = 1, loopTo = Spieler + Gegner; i <= loopTo; i++)
             {
-                string argsvar1 = Ini.WertLesen("Spiel" + Conversions.ToString(SpielstandNummer), "Ausgeschieden" + i, "", 1024);
-                if (argsvar1 == "True")
+                string AusgeschiedenText = Ini.WertLesen("Spiel" + Conversions.ToString(SpielstandNummer), "Ausgeschieden" + i, "", 1024);
+                if (AusgeschiedenText == "True")
                     Spielerdaten[i].Ausgeschieden = true;
                 else
                     Spielerdaten[i].Ausgeschieden = false;

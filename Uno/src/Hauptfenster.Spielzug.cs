@@ -25,7 +25,7 @@ namespace Uno
             // blue 1–19, green 20–38, red 39–57 and yellow 58–76. Each block has one 0 followed by
             // two cards for each number 1–9. Values 77–84, 85–92 and 93–100 hold two cards per
             // colour for numbers 10, 11 and 12. Values 101–108 have no colour.
-            AblageWert = (int)Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
+            AblageWert = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
             switch (AblageWert)
             {
                 case 1:
@@ -112,7 +112,7 @@ namespace Uno
                     // Slot 3 at scroll value 2 is hand card 21 (1-based, as Mid expects).
                     HandID = i + (int)(HScrollBar1.Value * 9L);
                     // The clicked hand card is decoded the same way as the top card.
-                    HandWert = (int)Strings.Asc(Strings.Mid(Spielerdaten[Reihe].Hand, HandID, 1)) - 34;
+                    HandWert = Strings.Asc(Strings.Mid(Spielerdaten[Reihe].Hand, HandID, 1)) - 34;
                     switch (HandWert)
                     {
                         case 1:
@@ -279,10 +279,10 @@ namespace Uno
         public void ablegestapelanzeigen()
         {
             int AblageWert;
-            AblageWert = (int)Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
+            AblageWert = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
             // The file name pads the value to three digits. Value 7 loads karten\karte007.bmp and
             // value 105 loads karte105.bmp, both under the application directory.
-            this.PictureBox1.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "/karten/karte" + Strings.Format((object)AblageWert, "00#") + ".bmp");
+            this.PictureBox1.Image = Image.FromFile(My.MyProject.Application.Info.DirectoryPath + "/karten/karte" + Strings.Format(AblageWert, "00#") + ".bmp");
         }
 
         /// <summary>
@@ -492,7 +492,7 @@ namespace Uno
         public void StartAuswirkung()
         {
             int Wert, rnd;
-            Wert = (int)Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
+            Wert = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
             if (Wert >= 77 & Wert <= 84)
             {
                 Aktion = 1;
@@ -523,7 +523,7 @@ namespace Uno
                 do
                 {
                     rnd = Allgemein.Zufallszahl(1L, Strings.Len(Stock));
-                    Wert = (int)Strings.Asc(Strings.Mid(Stock, rnd, 1)) - 34;
+                    Wert = Strings.Asc(Strings.Mid(Stock, rnd, 1)) - 34;
                 }
                 while (!(Wert < 105));
                 Ablage = Strings.Mid(Stock, rnd, 1);
@@ -584,7 +584,7 @@ namespace Uno
         {
             int blue = default, green = default, red = default, yellow = default;
             int i, Zufall, AblageWert;
-            AblageWert = (int)Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
+            AblageWert = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
             if (AblageWert >= 1 & AblageWert <= 76)
             {
                 Aktion = 0;
@@ -644,7 +644,7 @@ namespace Uno
                                 // Colourless cards count for no colour.
                                 for (i = 1; i <= Strings.Len(withBlock.Hand); i++)
                                 {
-                                    AblageWert = (int)Strings.Asc(Strings.Mid(withBlock.Hand, i, 1)) - 34;
+                                    AblageWert = Strings.Asc(Strings.Mid(withBlock.Hand, i, 1)) - 34;
                                     switch (AblageWert)
                                     {
                                         case 1:
@@ -797,7 +797,7 @@ namespace Uno
                             if ((WunschFarbe ?? "") == "")
                             {
                                 // Each result from 1 to 4 maps to one colour.
-                                Zufall = (int)Allgemein.Zufallszahl(1L, 4L);
+                                Zufall = Allgemein.Zufallszahl(1L, 4L);
                                 if (Zufall == 1)
                                     WunschFarbe = "Rot";
                                 if (Zufall == 2)
@@ -828,17 +828,17 @@ namespace Uno
         /// </summary>
         public void StrafePrüfen()
         {
-            bool TestKarten = default, TKO = default;
+            bool ZiehVierGelegt = default, ZiehVierZuUnrecht = default;
             int AblageWert, i;
-            string AstFarbe, StatFarbe;
-            AblageWert = (int)Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
+            string VorherigeFarbe, KartenFarbe;
+            AblageWert = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
 
             // ZwF gelegt ?
             if (!(AblageWert < 105))
-                TestKarten = true;
+                ZiehVierGelegt = true;
             // This is the colour of the card that was on top before this play. A colourless card
             // gives "" here and can never cause the 4-card penalty.
-            AblageWert = (int)Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage) - 1, 1)) - 34;
+            AblageWert = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage) - 1, 1)) - 34;
             switch (AblageWert)
             {
                 case 1:
@@ -867,7 +867,7 @@ namespace Uno
                 case 93:
                 case 94:
                     {
-                        AstFarbe = "Blau";
+                        VorherigeFarbe = "Blau";
                         break;
                     }
 
@@ -897,7 +897,7 @@ namespace Uno
                 case 95:
                 case 96:
                     {
-                        AstFarbe = "Grün";
+                        VorherigeFarbe = "Grün";
                         break;
                     }
 
@@ -927,7 +927,7 @@ namespace Uno
                 case 97:
                 case 98:
                     {
-                        AstFarbe = "Rot";
+                        VorherigeFarbe = "Rot";
                         break;
                     }
 
@@ -957,13 +957,13 @@ namespace Uno
                 case 99:
                 case 100:
                     {
-                        AstFarbe = "Gelb";
+                        VorherigeFarbe = "Gelb";
                         break;
                     }
 
                 default:
                     {
-                        AstFarbe = "";
+                        VorherigeFarbe = "";
                         break;
                     }
             }
@@ -972,7 +972,7 @@ namespace Uno
                 ref var withBlock = ref Spielerdaten[Reihe];
                 for (i = 1; i <= Strings.Len(withBlock.Hand); i++)
                 {
-                    AblageWert = (int)Strings.Asc(Strings.Mid(withBlock.Hand, i, 1)) - 34;
+                    AblageWert = Strings.Asc(Strings.Mid(withBlock.Hand, i, 1)) - 34;
                     switch (AblageWert)
                     {
                         case 1:
@@ -1001,7 +1001,7 @@ namespace Uno
                         case 93:
                         case 94:
                             {
-                                StatFarbe = "Blau";
+                                KartenFarbe = "Blau";
                                 break;
                             }
 
@@ -1031,7 +1031,7 @@ namespace Uno
                         case 95:
                         case 96:
                             {
-                                StatFarbe = "Grün";
+                                KartenFarbe = "Grün";
                                 break;
                             }
 
@@ -1061,7 +1061,7 @@ namespace Uno
                         case 97:
                         case 98:
                             {
-                                StatFarbe = "Rot";
+                                KartenFarbe = "Rot";
                                 break;
                             }
 
@@ -1091,13 +1091,13 @@ namespace Uno
                         case 99:
                         case 100:
                             {
-                                StatFarbe = "Gelb";
+                                KartenFarbe = "Gelb";
                                 break;
                             }
 
                         default:
                             {
-                                StatFarbe = "";
+                                KartenFarbe = "";
                                 break;
                             }
                     }
@@ -1105,12 +1105,12 @@ namespace Uno
                     // Any card still in hand in that colour makes the 105–108 card a wrong play.
                     // For example, laying one of 105–108 on a red top while still holding a red
                     // card costs 4 cards.
-                    if ((AstFarbe ?? "") != "" & (StatFarbe ?? "") != "" & (AstFarbe ?? "") == (StatFarbe ?? "") & TestKarten)
-                        TKO = true;
+                    if ((VorherigeFarbe ?? "") != "" & (KartenFarbe ?? "") != "" & (VorherigeFarbe ?? "") == (KartenFarbe ?? "") & ZiehVierGelegt)
+                        ZiehVierZuUnrecht = true;
                 }
             }
 
-            if (TKO)
+            if (ZiehVierZuUnrecht)
             {
                 {
                     // The message goes only to human players, but every player draws the 4 cards.

@@ -41,41 +41,40 @@ namespace Uno
                 // The top of the discard pile is the last character of Ablage. Its character code
                 // minus 34 gives the card number z, expected in 1..108. Ablage must hold at least
                 // one card, or Mid gets start 0 and throws.
-                int z = Conversions.ToInteger(Conversions.ToInteger(Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1))) - 34);
+                int z = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
                 // Value decoding: 1, 20, 39 and 58 are the zeros of the four colours. The next 18
                 // codes of each colour hold two of every value 1..9. 77..100 give 10, 11 and 12,
                 // and anything else, including 101..108, gives -1. Example: z = 31 is green and
                 // (31 - 19) / 2 = 6, so the value is 6; z = 90 gives 11.
                 if (z == 1 || z == 20 || z == 39 || z == 58) 
                     Wert = 0;
-                else if (Conversions.ToDouble(z) >= 2 & Conversions.ToDouble(z) <= 19) 
-                    Wert = (int)Math.Round(Conversion.Int((float)((double)z / 2.0)));
-                else if (Conversions.ToDouble(z) >= 21 & Conversions.ToDouble(z) <= 38) 
-                    Wert = (int)Math.Round(Conversion.Int((float)((double)(z - 19) / 2.0)));
-                else if (Conversions.ToDouble(z) >= 40 & Conversions.ToDouble(z) <= 57) 
-                    Wert = (int)Math.Round(Conversion.Int((float)((double)(z - 38) / 2.0)));
-                else if (Conversions.ToDouble(z) >= 59 & Conversions.ToDouble(z) <= 76) 
-                    Wert = (int)Math.Round(Conversion.Int((float)((double)(z - 57) / 2.0)));
-                else if (Conversions.ToDouble(z) >= 77 & Conversions.ToDouble(z) <= 84) 
+                else if (z >= 2 & z <= 19) 
+                    Wert = (int)Math.Round(Conversion.Int((float)(z / 2.0)));
+                else if (z >= 21 & z <= 38) 
+                    Wert = (int)Math.Round(Conversion.Int((float)((z - 19) / 2.0)));
+                else if (z >= 40 & z <= 57) 
+                    Wert = (int)Math.Round(Conversion.Int((float)((z - 38) / 2.0)));
+                else if (z >= 59 & z <= 76) 
+                    Wert = (int)Math.Round(Conversion.Int((float)((z - 57) / 2.0)));
+                else if (z >= 77 & z <= 84) 
                     Wert = 10;
-                else if (Conversions.ToDouble(z) >= 85 & Conversions.ToDouble(z) <= 92) 
+                else if (z >= 85 & z <= 92) 
                     Wert = 11;
-                else if (Conversions.ToDouble(z) >= 93 & Conversions.ToDouble(z) <= 100) 
+                else if (z >= 93 & z <= 100) 
                     Wert = 12;
                 else 
                     Wert = -1;
-                int z1 = z;
                 // Colour of the top card. Inside each block of eight from 77 to 100 the codes run
                 // in pairs blue, green, red, yellow, so 89 and 90 are red. This must stay in step
                 // with the KartenFarbe mapping in the loop below, which spells out the same pairs
                 // one by one.
-                if ((z1 >= 1 && z1 <= 19) || (z1 == 77 || z1 == 78 || z1 == 85 || z1 == 86 || z1 == 93 || z1 == 94)) 
+                if ((z >= 1 && z <= 19) || (z == 77 || z == 78 || z == 85 || z == 86 || z == 93 || z == 94)) 
                     Farbe = "Blau";
-                else if ((z1 >= 20 && z1 <= 38) || (z1 == 79 || z1 == 80 || z1 == 87 || z1 == 88 || z1 == 95 || z1 == 96)) 
+                else if ((z >= 20 && z <= 38) || (z == 79 || z == 80 || z == 87 || z == 88 || z == 95 || z == 96)) 
                     Farbe = "Grün";
-                else if ((z1 >= 39 && z1 <= 57) || (z1 == 81 || z1 == 82 || z1 == 89 || z1 == 90 || z1 == 97 || z1 == 98)) 
+                else if ((z >= 39 && z <= 57) || (z == 81 || z == 82 || z == 89 || z == 90 || z == 97 || z == 98)) 
                     Farbe = "Rot";
-                else if ((z1 >= 58 && z1 <= 76) || (z1 == 83 || z1 == 84 || z1 == 91 || z1 == 92 || z1 == 99 || z1 == 100)) 
+                else if ((z >= 58 && z <= 76) || (z == 83 || z == 84 || z == 91 || z == 92 || z == 99 || z == 100)) 
                     Farbe = "Gelb";
                 else 
                     Farbe = "";
@@ -89,7 +88,7 @@ namespace Uno
                         // With NeuerVersuch, cards are picked at random and the same card can come
                         // up again. The loop stops at the first playable pick or after 66 picks,
                         // as Zähler counts from 0 to 66.
-                        KarteZiehen = Conversions.ToInteger(Allgemein.Zufallszahl(1L, (long)Strings.Len(Spielerdaten[Reihe].Hand)));
+                        KarteZiehen = Allgemein.Zufallszahl(1L, Strings.Len(Spielerdaten[Reihe].Hand));
                         // Each random pick pauses the UI thread for 30 ms, so 66 picks can block
                         // for close to two seconds.
                         Thread.Sleep(30);
@@ -99,59 +98,58 @@ namespace Uno
                         KarteZiehen = Strings.Len(Spielerdaten[Reihe].Hand);
                         Zähler = 65;
                     }
-                    z = Conversions.ToInteger(Conversions.ToInteger(Strings.Asc(Strings.Mid(Spielerdaten[Reihe].Hand, KarteZiehen, 1))) - 34);
+                    z = Strings.Asc(Strings.Mid(Spielerdaten[Reihe].Hand, KarteZiehen, 1)) - 34;
                     if (z == 1 || z == 20 || z == 39 || z == 58) 
                         KartenWert = 0;
-                    else if (Conversions.ToDouble(z) >= 2 & Conversions.ToDouble(z) <= 19) 
-                        KartenWert = (int)Math.Round(Conversion.Int((float)((double)z / 2.0)));
-                    else if (Conversions.ToDouble(z) >= 21 & Conversions.ToDouble(z) <= 38) 
-                        KartenWert = (int)Math.Round(Conversion.Int((float)((double)(z - 19) / 2.0)));
-                    else if (Conversions.ToDouble(z) >= 40 & Conversions.ToDouble(z) <= 57) 
-                        KartenWert = (int)Math.Round(Conversion.Int((float)((double)(z - 38) / 2.0)));
-                    else if (Conversions.ToDouble(z) >= 59 & Conversions.ToDouble(z) <= 76) 
-                        KartenWert = (int)Math.Round(Conversion.Int((float)((double)(z - 57) / 2.0)));
-                    else if (Conversions.ToDouble(z) >= 77 & Conversions.ToDouble(z) <= 84) 
+                    else if (z >= 2 & z <= 19) 
+                        KartenWert = (int)Math.Round(Conversion.Int((float)(z / 2.0)));
+                    else if (z >= 21 & z <= 38) 
+                        KartenWert = (int)Math.Round(Conversion.Int((float)((z - 19) / 2.0)));
+                    else if (z >= 40 & z <= 57) 
+                        KartenWert = (int)Math.Round(Conversion.Int((float)((z - 38) / 2.0)));
+                    else if (z >= 59 & z <= 76) 
+                        KartenWert = (int)Math.Round(Conversion.Int((float)((z - 57) / 2.0)));
+                    else if (z >= 77 & z <= 84) 
                         KartenWert = 10;
-                    else if (Conversions.ToDouble(z) >= 85 & Conversions.ToDouble(z) <= 92) 
+                    else if (z >= 85 & z <= 92) 
                         KartenWert = 11;
-                    else if (Conversions.ToDouble(z) >= 93 & Conversions.ToDouble(z) <= 100) 
+                    else if (z >= 93 & z <= 100) 
                         KartenWert = 12;
                     else 
                         KartenWert = -1;
-                    int z2 = Conversions.ToInteger(z);
-                    if (z2 >= 1 & z2 <= 19) 
+                    if (z >= 1 & z <= 19) 
                         KartenFarbe = "Blau";
-                    else if (z2 >= 20 & z2 <= 38) 
+                    else if (z >= 20 & z <= 38) 
                         KartenFarbe = "Grün";
-                    else if (z2 >= 39 & z2 <= 57) 
+                    else if (z >= 39 & z <= 57) 
                         KartenFarbe = "Rot";
-                    else if (z2 >= 58 & z2 <= 76) 
+                    else if (z >= 58 & z <= 76) 
                         KartenFarbe = "Gelb";
-                    else if (z2 == 77 || z2 == 78) 
+                    else if (z == 77 || z == 78) 
                         KartenFarbe = "Blau";
-                    else if (z2 == 79 || z2 == 80) 
+                    else if (z == 79 || z == 80) 
                         KartenFarbe = "Grün";
-                    else if (z2 == 81 || z2 == 82) 
+                    else if (z == 81 || z == 82) 
                         KartenFarbe = "Rot";
-                    else if (z2 == 83 || z2 == 84) 
+                    else if (z == 83 || z == 84) 
                         KartenFarbe = "Gelb";
-                    else if (z2 == 85 || z2 == 86) 
+                    else if (z == 85 || z == 86) 
                         KartenFarbe = "Blau";
-                    else if (z2 == 87 || z2 == 88) 
+                    else if (z == 87 || z == 88) 
                         KartenFarbe = "Grün";
-                    else if (z2 == 89 || z2 == 90) 
+                    else if (z == 89 || z == 90) 
                         KartenFarbe = "Rot";
-                    else if (z2 == 91 || z2 == 92) 
+                    else if (z == 91 || z == 92) 
                         KartenFarbe = "Gelb";
-                    else if (z2 == 93 || z2 == 94) 
+                    else if (z == 93 || z == 94) 
                         KartenFarbe = "Blau";
-                    else if (z2 == 95 || z2 == 96) 
+                    else if (z == 95 || z == 96) 
                         KartenFarbe = "Grün";
-                    else if (z2 == 97 || z2 == 98) 
+                    else if (z == 97 || z == 98) 
                         KartenFarbe = "Rot";
-                    else if (z2 == 99 || z2 == 100) 
+                    else if (z == 99 || z == 100) 
                         KartenFarbe = "Gelb";
-                    else if (Conversions.ToDouble(z2) >= 101 & Conversions.ToDouble(z2) <= 108) 
+                    else if (z >= 101 & z <= 108) 
                         KartenFarbe = "";
                     else 
                         KartenFarbe = "";
@@ -163,7 +161,7 @@ namespace Uno
                     // colourless cards stay playable, even if the value matches.
                     if (Operators.CompareString(WunschFarbe, "", false) != 0 & Operators.CompareString(WunschFarbe, KartenFarbe, false) != 0 & Operators.CompareString(KartenFarbe, "", false) != 0) 
                         Legen = false;
-                    Zähler = (byte)Conversions.ToInteger(Zähler + 1);
+                    Zähler = (byte)(Zähler + 1);
                 }
                 while (!(Legen || Zähler == 66));
                 // On a match the pending action and the wished colour are cleared before the card
@@ -191,7 +189,7 @@ namespace Uno
         {
             string Farbe;
             int Wert;
-            int KarteZiehen;
+            int KartenWert;
             string KartenFarbe;
             bool Legen = false;
 
@@ -210,95 +208,93 @@ namespace Uno
 
                         // gehört sie zum Ablageset ?
 
-                        int z = Conversions.ToInteger(Conversions.ToInteger(Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1))) - 34);
+                        int z = Strings.Asc(Strings.Mid(Ablage, Strings.Len(Ablage), 1)) - 34;
                         if (z == 1 || z == 20 || z == 39 || z == 58) 
                             Wert = 0;
-                        else if (Conversions.ToDouble(z) >= 2 & Conversions.ToDouble(z) <= 19) 
-                            Wert = (int)Math.Round(Conversion.Int((float)((double)z / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 21 & Conversions.ToDouble(z) <= 38) 
-                            Wert = (int)Math.Round(Conversion.Int((float)((double)(z - 19) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 40 & Conversions.ToDouble(z) <= 57) 
-                            Wert = (int)Math.Round(Conversion.Int((float)((double)(z - 38) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 59 & Conversions.ToDouble(z) <= 76) 
-                            Wert = (int)Math.Round(Conversion.Int((float)((double)(z - 57) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 77 & Conversions.ToDouble(z) <= 84) 
+                        else if (z >= 2 & z <= 19) 
+                            Wert = (int)Math.Round(Conversion.Int((float)(z / 2.0)));
+                        else if (z >= 21 & z <= 38) 
+                            Wert = (int)Math.Round(Conversion.Int((float)((z - 19) / 2.0)));
+                        else if (z >= 40 & z <= 57) 
+                            Wert = (int)Math.Round(Conversion.Int((float)((z - 38) / 2.0)));
+                        else if (z >= 59 & z <= 76) 
+                            Wert = (int)Math.Round(Conversion.Int((float)((z - 57) / 2.0)));
+                        else if (z >= 77 & z <= 84) 
                             Wert = 10;
-                        else if (Conversions.ToDouble(z) >= 85 & Conversions.ToDouble(z) <= 92) 
+                        else if (z >= 85 & z <= 92) 
                             Wert = 11;
-                        else if (Conversions.ToDouble(z) >= 93 & Conversions.ToDouble(z) <= 100) 
+                        else if (z >= 93 & z <= 100) 
                             Wert = 12;
                         else 
                             Wert = -1;
-                        int z1 = z;
-                        if ((z1 >= 1 && z1 <= 19) || (z1 == 77 || z1 == 78 || z1 == 85 || z1 == 86 || z1 == 93 || z1 == 94)) 
+                        if ((z >= 1 && z <= 19) || (z == 77 || z == 78 || z == 85 || z == 86 || z == 93 || z == 94)) 
                             Farbe = "Blau";
-                        else if ((z1 >= 20 && z1 <= 38) || (z1 == 79 || z1 == 80 || z1 == 87 || z1 == 88 || z1 == 95 || z1 == 96)) 
+                        else if ((z >= 20 && z <= 38) || (z == 79 || z == 80 || z == 87 || z == 88 || z == 95 || z == 96)) 
                             Farbe = "Grün";
-                        else if ((z1 >= 39 && z1 <= 57) || (z1 == 81 || z1 == 82 || z1 == 89 || z1 == 90 || z1 == 97 || z1 == 98)) 
+                        else if ((z >= 39 && z <= 57) || (z == 81 || z == 82 || z == 89 || z == 90 || z == 97 || z == 98)) 
                             Farbe = "Rot";
-                        else if ((z1 >= 58 && z1 <= 76) || (z1 == 83 || z1 == 84 || z1 == 91 || z1 == 92 || z1 == 99 || z1 == 100)) 
+                        else if ((z >= 58 && z <= 76) || (z == 83 || z == 84 || z == 91 || z == 92 || z == 99 || z == 100)) 
                             Farbe = "Gelb";
                         else 
                             Farbe = "";
-                        // Here KarteZiehen holds the value of the drawn card, not its position.
+                        // Here KartenWert holds the value of the drawn card, not its position.
                         // The drawn card is taken as the last one in the hand.
-                        z = Conversions.ToInteger(Conversions.ToInteger(Strings.Asc(Strings.Mid(Spielerdaten[Reihe].Hand, Strings.Len(Spielerdaten[Reihe].Hand), 1))) - 34);
+                        z = Strings.Asc(Strings.Mid(Spielerdaten[Reihe].Hand, Strings.Len(Spielerdaten[Reihe].Hand), 1)) - 34;
                         if (z == 1 || z == 20 || z == 39 || z == 58) 
-                            KarteZiehen = 0;
-                        else if (Conversions.ToDouble(z) >= 2 & Conversions.ToDouble(z) <= 19) 
-                            KarteZiehen = (int)Math.Round(Conversion.Int((float)((double)z / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 21 & Conversions.ToDouble(z) <= 38) 
-                            KarteZiehen = (int)Math.Round(Conversion.Int((float)((double)(z - 19) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 40 & Conversions.ToDouble(z) <= 57) 
-                            KarteZiehen = (int)Math.Round(Conversion.Int((float)((double)(z - 38) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 59 & Conversions.ToDouble(z) <= 76) 
-                            KarteZiehen = (int)Math.Round(Conversion.Int((float)((double)(z - 57) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 77 & Conversions.ToDouble(z) <= 84) 
-                            KarteZiehen = 10;
-                        else if (Conversions.ToDouble(z) >= 85 & Conversions.ToDouble(z) <= 92) 
-                            KarteZiehen = 11;
-                        else if (Conversions.ToDouble(z) >= 93 & Conversions.ToDouble(z) <= 100) 
-                            KarteZiehen = 12;
+                            KartenWert = 0;
+                        else if (z >= 2 & z <= 19) 
+                            KartenWert = (int)Math.Round(Conversion.Int((float)(z / 2.0)));
+                        else if (z >= 21 & z <= 38) 
+                            KartenWert = (int)Math.Round(Conversion.Int((float)((z - 19) / 2.0)));
+                        else if (z >= 40 & z <= 57) 
+                            KartenWert = (int)Math.Round(Conversion.Int((float)((z - 38) / 2.0)));
+                        else if (z >= 59 & z <= 76) 
+                            KartenWert = (int)Math.Round(Conversion.Int((float)((z - 57) / 2.0)));
+                        else if (z >= 77 & z <= 84) 
+                            KartenWert = 10;
+                        else if (z >= 85 & z <= 92) 
+                            KartenWert = 11;
+                        else if (z >= 93 & z <= 100) 
+                            KartenWert = 12;
                         else 
-                            KarteZiehen = -1;
-                        int z2 = Conversions.ToInteger(z);
-                        if (z2 >= 1 & z2 <= 19) 
+                            KartenWert = -1;
+                        if (z >= 1 & z <= 19) 
                             KartenFarbe = "Blau";
-                        else if (z2 >= 20 & z2 <= 38) 
+                        else if (z >= 20 & z <= 38) 
                             KartenFarbe = "Grün";
-                        else if (z2 >= 39 & z2 <= 57) 
+                        else if (z >= 39 & z <= 57) 
                             KartenFarbe = "Rot";
-                        else if (z2 >= 58 & z2 <= 76) 
+                        else if (z >= 58 & z <= 76) 
                             KartenFarbe = "Gelb";
-                        else if (z2 == 77 || z2 == 78) 
+                        else if (z == 77 || z == 78) 
                             KartenFarbe = "Blau";
-                        else if (z2 == 79 || z2 == 80) 
+                        else if (z == 79 || z == 80) 
                             KartenFarbe = "Grün";
-                        else if (z2 == 81 || z2 == 82) 
+                        else if (z == 81 || z == 82) 
                             KartenFarbe = "Rot";
-                        else if (z2 == 83 || z2 == 84) 
+                        else if (z == 83 || z == 84) 
                             KartenFarbe = "Gelb";
-                        else if (z2 == 85 || z2 == 86) 
+                        else if (z == 85 || z == 86) 
                             KartenFarbe = "Blau";
-                        else if (z2 == 87 || z2 == 88) 
+                        else if (z == 87 || z == 88) 
                             KartenFarbe = "Grün";
-                        else if (z2 == 89 || z2 == 90) 
+                        else if (z == 89 || z == 90) 
                             KartenFarbe = "Rot";
-                        else if (z2 == 91 || z2 == 92) 
+                        else if (z == 91 || z == 92) 
                             KartenFarbe = "Gelb";
-                        else if (z2 == 93 || z2 == 94) 
+                        else if (z == 93 || z == 94) 
                             KartenFarbe = "Blau";
-                        else if (z2 == 95 || z2 == 96) 
+                        else if (z == 95 || z == 96) 
                             KartenFarbe = "Grün";
-                        else if (z2 == 97 || z2 == 98) 
+                        else if (z == 97 || z == 98) 
                             KartenFarbe = "Rot";
-                        else if (z2 == 99 || z2 == 100) 
+                        else if (z == 99 || z == 100) 
                             KartenFarbe = "Gelb";
-                        else if (Conversions.ToDouble(z2) >= 101 & Conversions.ToDouble(z2) <= 108) 
+                        else if (z >= 101 & z <= 108) 
                             KartenFarbe = "";
                         else 
                             KartenFarbe = "";
-                        if (KarteZiehen == Wert | KarteZiehen == -1 | Wert == -1 | (Operators.CompareString(KartenFarbe, Farbe, false) == 0 | Operators.CompareString(KartenFarbe, "", false) == 0 | Operators.CompareString(Farbe, "", false) == 0))
+                        if (KartenWert == Wert | KartenWert == -1 | Wert == -1 | (Operators.CompareString(KartenFarbe, Farbe, false) == 0 | Operators.CompareString(KartenFarbe, "", false) == 0 | Operators.CompareString(Farbe, "", false) == 0))
                             Legen = true;
                         if (Operators.CompareString(WunschFarbe, "", false) != 0 & Operators.CompareString(WunschFarbe, KartenFarbe, false) != 0 & Operators.CompareString(KartenFarbe, "", false) != 0)
                             Legen = false;
@@ -358,7 +354,7 @@ namespace Uno
         /// </summary>
         private void Timer3_Tick(object sender, EventArgs e)
         {
-            Zeit = Conversions.ToInteger(Zeit + 1);
+            Zeit = Zeit + 1;
             RegZeit = Conversions.ToInteger(RegZeit - 1);
         }
 
@@ -369,7 +365,7 @@ namespace Uno
         /// </summary>
         public void PunkteZählen()
         {
-            int Sieg = default;
+            int SiegerTeam = default;
             int Pkt = default;
             bool Ende;
             string Partnerschaft = "";
@@ -377,7 +373,7 @@ namespace Uno
             {
                 // Partnerschaft maps a seat number, as the position in the string, to a team
                 // digit. Partner is the seat that plays with seat 1: Partner = 3 gives "1212", so
-                // seats 1 and 3 form team 1. Sieg is the team digit of Sieger.
+                // seats 1 and 3 form team 1. SiegerTeam is the team digit of Sieger.
                 case 2:
                     {
                         // Paarspiel
@@ -388,7 +384,7 @@ namespace Uno
                             Partnerschaft = "1212";
                         if (Partner == 4)
                             Partnerschaft = "1221";
-                        Sieg = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
+                        SiegerTeam = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
                         break;
                     }
                     
@@ -404,7 +400,7 @@ namespace Uno
                             Partnerschaft = "1212";
                         if (Runde == 3)
                             Partnerschaft = "1221";
-                        Sieg = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
+                        SiegerTeam = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
                         break;
                     }
                     
@@ -415,7 +411,7 @@ namespace Uno
                         // Turnier
                         Partnerschaft = Module1.Turnierpaarung(Satz);
 
-                        Sieg = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
+                        SiegerTeam = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
                         break;
                     }
 
@@ -452,7 +448,7 @@ namespace Uno
                                 }
                         }
 
-                        Sieg = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
+                        SiegerTeam = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, Sieger, 1)));
                         break;
                     }
             }
@@ -464,26 +460,26 @@ namespace Uno
                 // The hands of eliminated players are not scored.
                 if (!Spielerdaten[Sp].Ausgeschieden)
                 {
-                    int Handkarten = Strings.Len(Spielerdaten[Sp].Hand);
-                    for (int Karte = 1; Karte <= Handkarten; Karte++)
+                    int Kartenzahl = Strings.Len(Spielerdaten[Sp].Hand);
+                    for (int Karte = 1; Karte <= Kartenzahl; Karte++)
                     {
-                        int z = Conversions.ToInteger(Conversions.ToInteger(Strings.Asc(Strings.Mid(Spielerdaten[Sp].Hand, Karte, 1))) - 34);
+                        int z = Strings.Asc(Strings.Mid(Spielerdaten[Sp].Hand, Karte, 1)) - 34;
                         // Hand points: number cards count their face value, every 10, 11 or 12
                         // counts 20, and 101..108 count 50. Example: a hand of green 6 (z = 31)
                         // and card 105 scores 6 + 50 = 56.
                         if (z == 1 || z == 20 || z == 39 || z == 58) 
                             Pkt = 0; // 0 Punkte für die Zahl 0
-                        else if (Conversions.ToDouble(z) >= 2 & Conversions.ToDouble(z) <= 19) 
-                            Pkt = (int)Math.Round(Conversion.Int((float)((double)z / 2.0))); // 1,2,3.... Punkte für diese Zahlenwerte
-                        else if (Conversions.ToDouble(z) >= 21 & Conversions.ToDouble(z) <= 38) 
-                            Pkt = (int)Math.Round(Conversion.Int((float)((double)(z - 19) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 40 & Conversions.ToDouble(z) <= 57) 
-                            Pkt = (int)Math.Round(Conversion.Int((float)((double)(z - 38) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 59 & Conversions.ToDouble(z) <= 76) 
-                            Pkt = (int)Math.Round(Conversion.Int((float)((double)(z - 57) / 2.0)));
-                        else if (Conversions.ToDouble(z) >= 77 & Conversions.ToDouble(z) <= 100) 
+                        else if (z >= 2 & z <= 19) 
+                            Pkt = (int)Math.Round(Conversion.Int((float)(z / 2.0))); // 1,2,3.... Punkte für diese Zahlenwerte
+                        else if (z >= 21 & z <= 38) 
+                            Pkt = (int)Math.Round(Conversion.Int((float)((z - 19) / 2.0)));
+                        else if (z >= 40 & z <= 57) 
+                            Pkt = (int)Math.Round(Conversion.Int((float)((z - 38) / 2.0)));
+                        else if (z >= 59 & z <= 76) 
+                            Pkt = (int)Math.Round(Conversion.Int((float)((z - 57) / 2.0)));
+                        else if (z >= 77 & z <= 100) 
                             Pkt = 20; // 20 Punkte für die Spezialkarten (Aussetzen, Richtungswechsel, 2 Karten Ziehen)
-                        else if (Conversions.ToDouble(z) >= 101 & Conversions.ToDouble(z) <= 108) 
+                        else if (z >= 101 & z <= 108) 
                             Pkt = 50; // oder 50 Punkte für 'Wunschfarbe Farbkarten'
 
                         // Modus 0 gives every hand's points to the winner. Modus 1 and 6 add each
@@ -507,7 +503,7 @@ namespace Uno
                                     break;
                                 }
 
-                            // Every seat whose team digit equals Sieg gets the full amount, so
+                            // Every seat whose team digit equals SiegerTeam gets the full amount, so
                             // both partners gain the same points.
                             case 2:
                             case 3:
@@ -517,7 +513,7 @@ namespace Uno
                                     {
                                         // Punkte den Mitspielern gutschreiben
                                         P = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, P2, 1)));
-                                        if (P == Sieg)
+                                        if (P == SiegerTeam)
                                             Spielerdaten[P2].Punkte = checked(Spielerdaten[P2].Punkte + Pkt);
                                     }
 
@@ -532,7 +528,7 @@ namespace Uno
                                     {
                                         // Punkte den Mitspielern gutschreiben
                                         P = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, P2, 1)));
-                                        if (P == Sieg)
+                                        if (P == SiegerTeam)
                                             Spielerdaten[P2].Punkte = checked(Spielerdaten[P2].Punkte + Pkt);
                                     }
 
@@ -548,7 +544,7 @@ namespace Uno
                                     {
                                         // Punkte den Mitspielern gutschreiben
                                         P = (int)Math.Round(Conversion.Val(Strings.Mid(Partnerschaft, P2, 1)));
-                                        if (P == Sieg)
+                                        if (P == SiegerTeam)
                                             Spielerdaten[P2].Punkte = checked(Spielerdaten[P2].Punkte + Pkt);
                                     }
 

@@ -516,8 +516,7 @@ namespace Uno
             // non-numeric text reads as 0 and yields an empty list.
             int i = Convert.ToInt32(Math.Round(Conversion.Val(Ini.WertLesen("Spieler", "Max", "", 1024))));
             int n;
-            var loopTo = i;
-            for (n = 1; n <= loopTo; n++)
+            for (n = 1; n <= i; n++)
             {
                 string name = Ini.WertLesen("Spieler" + Conversions.ToString(n), "Name", "", 1024);
                 // Skips slots whose section was deleted (name reads back empty), so gaps in the
@@ -553,8 +552,7 @@ namespace Uno
             // Val of a missing or non-numeric Max gives 0, so the loop does not run and nothing is
             // deleted.
             int MaxSpieler = Convert.ToInt32(Math.Round(Conversion.Val(Ini.WertLesen("Spieler", "Max", "", 1024))));
-            var loopTo = MaxSpieler;
-            for (g = 1; g <= loopTo; g++)
+            for (g = 1; g <= MaxSpieler; g++)
             {
                 s = Ini.WertLesen("Spieler" + Conversions.ToString(g), "Name", "", 1024);
                 // lösche ausgewählten Spieler aus der Datei Spieler.ini
