@@ -4,7 +4,7 @@ using static Uno.Tests.Hilfen;
 
 namespace Uno.Tests
 {
-    /// <summary>Rules the jobs rest on.</summary>
+    /// <summary>The game rules that playing and scoring rest on.</summary>
     public class RegelTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using static Uno.Tests.Hilfen;
 namespace Uno.Tests
 {
     /// <summary>
-    /// The jobs of the game window, driven through its handlers. Card values: red 5 = 48, red 7 =
+    /// What the game window does, driven through its handlers. Card values: red 5 = 48, red 7 =
     /// 52, red 8 = 54, red 9 = 56, blue 1 = 2, blue 3 = 6, red +2 = 81, Farbenwahl = 101, Zieh 4 +
     /// Farbenwahl = 105.
     /// </summary>

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Uno.Tests
 {
-    /// <summary>The jobs of the start window: players, the rules window.</summary>
+    /// <summary>What the start window does: players, the rules window.</summary>
     public class StartfensterTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Uno.Settings.Tests.Window;
 
-/// <summary>The window's jobs, run as Program.Main runs them, against the stand-ins.</summary>
+/// <summary>What the window does, run as Program.Main runs it, against the stand-ins.</summary>
 [Collection(nameof(StandIns))]
 public class WindowTests(StandIns standIns)
 {
