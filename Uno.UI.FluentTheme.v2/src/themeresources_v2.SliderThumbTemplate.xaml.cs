@@ -169,11 +169,9 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 										_c6523.Name = "PointerOver";
 										_c6523.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard () { Children = {
 											themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames () { KeyFrames = {
-												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 0.86}, (_c6524) => {
-													// All four states animate to the same 0.86 with the
-													// same timing. Changing the value in one state alone
-													// is what would make that state look different from
-													// the others.
+												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 1.167}, (_c6524) => {
+													// Hover enlarges the dot to 1.167 and a press shrinks
+													// it to 0.71, with the same timing as Normal's 0.86.
 													var parseContext = GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.__ParseContext_;
 													ResourceResolverSingleton.Instance.ApplyResource (_c6524, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
 													ResourceResolverSingleton.Instance.ApplyResource (_c6524, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
@@ -191,7 +189,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 												global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_c6525, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 											}),
 											themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames () { KeyFrames = {
-												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 0.86}, (_c6526) => {
+												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 1.167}, (_c6526) => {
 													var parseContext = GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.__ParseContext_;
 													ResourceResolverSingleton.Instance.ApplyResource (_c6526, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
 													ResourceResolverSingleton.Instance.ApplyResource (_c6526, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
@@ -216,7 +214,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 										_c6533.Name = "Pressed";
 										_c6533.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard () { Children = {
 											themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames () { KeyFrames = {
-												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 0.86}, (_c6534) => {
+												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 0.71}, (_c6534) => {
 													var parseContext = GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.__ParseContext_;
 													ResourceResolverSingleton.Instance.ApplyResource (_c6534, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
 													ResourceResolverSingleton.Instance.ApplyResource (_c6534, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
@@ -229,7 +227,7 @@ namespace Uno.UI.FluentTheme.v2.__Resources
 												global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_c6535, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:CompositeTransform.ScaleX)");
 											}),
 											themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames () { KeyFrames = {
-												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 0.86}, (_c6536) => {
+												themeresources_v2_45f76a11e2ea901415bf5c04615d7196XamlApplyExtensions.themeresources_v2_45f76a11e2ea901415bf5c04615d7196_XamlApply (new global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame () {Value = 0.71}, (_c6536) => {
 													var parseContext = GlobalStaticResources.ResourceDictionarySingleton__themeresources_v2_45f76a11e2ea901415bf5c04615d7196.Instance.__ParseContext_;
 													ResourceResolverSingleton.Instance.ApplyResource (_c6536, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.KeyTimeProperty, "ControlFastAnimationDuration", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
 													ResourceResolverSingleton.Instance.ApplyResource (_c6536, global::Microsoft.UI.Xaml.Media.Animation.SplineDoubleKeyFrame.KeySplineProperty, "ControlFastOutSlowInKeySpline", isThemeResourceExtension: false, isHotReloadSupported: false, context: parseContext);
