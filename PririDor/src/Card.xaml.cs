@@ -31,8 +31,6 @@ namespace PririDor
 			PointerFocused
 		}
 		
-		private Ripple RootRipple;
-
 		private bool isPointerOverRoot;
 
 		private bool isPointerOverAvatarContentPresenter;

@@ -194,11 +194,11 @@ namespace PririDor
 							),
 							new global::Windows.UI.Xaml.Setter(
 								global::Windows.UI.Xaml.Controls.ScrollViewer.HorizontalScrollBarVisibilityProperty,
-								global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto
+								global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Disabled
 							),
 							new global::Windows.UI.Xaml.Setter(
 								global::Windows.UI.Xaml.Controls.ScrollViewer.VerticalScrollBarVisibilityProperty,
-								global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Disabled
+								global::Windows.UI.Xaml.Controls.ScrollBarVisibility.Auto
 							),
 							new global::Windows.UI.Xaml.Setter(
 								global::Windows.UI.Xaml.Controls.ScrollViewer.HorizontalScrollModeProperty,

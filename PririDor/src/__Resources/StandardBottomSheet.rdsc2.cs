@@ -125,7 +125,7 @@ namespace PririDor.__Resources
 											// The full-screen header is elevated like the sheet,
 											// so its shadow can separate the title area from the
 											// content scrolling below it.
-											fullScreenHeader.Elevation = (double)GlobalStaticResources.Entry30_1;
+											fullScreenHeader.Elevation = (double)GlobalStaticResources.Entry30_2;
 											fullScreenHeader.CreationComplete();
 										})
 									}
@@ -170,7 +170,7 @@ namespace PririDor.__Resources
 						Part_Sheet = sheet;
 						// The sheet and the full-screen header take their elevation from the same
 						// shared resource entry, so changing that entry changes both shadows.
-						sheet.Elevation = (double)GlobalStaticResources.Entry30_1;
+						sheet.Elevation = (double)GlobalStaticResources.Entry30_2;
 						sheet.CreationComplete();
 					})
 				}
