@@ -129,6 +129,9 @@ namespace Uno.UI.FluentTheme.__Resources
 								Arrow.CreationComplete();
 							}
 							);
+						nameScope.RegisterName("Root", Root);
+						this.Root = Root;
+						Root.CreationComplete();
 					}
 					);
 				// The name scope and the back reference are attached only when the root is a
